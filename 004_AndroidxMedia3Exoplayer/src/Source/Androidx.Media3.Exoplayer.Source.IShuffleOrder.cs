@@ -1,0 +1,7 @@
+using Android.Runtime;
+
+namespace Androidx.Media3.Exoplayer.Source {
+    [Register ("androidx/media3/exoplayer/source/ShuffleOrder", "", "Androidx.Media3.Exoplayer.Source.IShuffleOrderInvoker")]
+    public partial interface IShuffleOrder : IJavaObject, IJavaPeerable {
+    }
+}

@@ -1,0 +1,11 @@
+#pragma warning disable 1591
+
+namespace Plugin.FirebasePushNotification.Android {
+    public partial class Resource {
+        public partial class Style {
+            private Style() {
+            }
+        }
+    }
+}
+#pragma warning restore 1591
