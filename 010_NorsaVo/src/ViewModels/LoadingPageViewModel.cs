@@ -83,7 +83,7 @@ namespace NorsaVo.ViewModels
             App app = Application.Current as App;
             try
             {
-                if (checkResult == LicenseAppCheckResult.Ok)
+                if (checkResult == LicenseAppCheckResult.Licensed)
                 {
                     if (ApplicationLicense.IsDEBUG)
                     {

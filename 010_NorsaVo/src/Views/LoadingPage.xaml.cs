@@ -67,7 +67,8 @@ namespace NorsaVo.Views
 
         private void ExitButton_Clicked(object sender, EventArgs e)
         {
-            Process.GetCurrentProcess().CloseMainWindow();
+            // Android has no main window to close: Quit lets the platform finish the activity.
+            Application.Current.Quit();
         }
     }
 }
