@@ -44,6 +44,7 @@ public sealed class IntDefAttribute : Attribute
 	public IntDefAttribute () { }
 	public string? Type { get; set; }
 	public string []? Fields { get; set; }
+	public bool Flag { get; set; }
 	public bool Flags { get; set; }
 }
 
