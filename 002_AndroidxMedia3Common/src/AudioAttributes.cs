@@ -33,5 +33,5 @@ public sealed partial class AudioAttributes : global::Java.Lang.Object {
 		get { return _members.ManagedPeerType; }
 	}
 
-	protected AudioAttributes (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	internal AudioAttributes (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 }

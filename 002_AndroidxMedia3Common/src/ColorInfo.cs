@@ -33,5 +33,5 @@ public sealed partial class ColorInfo : global::Java.Lang.Object {
 		get { return _members.ManagedPeerType; }
 	}
 
-	protected ColorInfo (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	internal ColorInfo (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 }

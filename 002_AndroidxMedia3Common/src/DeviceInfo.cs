@@ -33,5 +33,5 @@ public sealed partial class DeviceInfo : global::Java.Lang.Object {
 		get { return _members.ManagedPeerType; }
 	}
 
-	protected DeviceInfo (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	internal DeviceInfo (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 }

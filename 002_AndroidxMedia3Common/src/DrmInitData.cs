@@ -33,5 +33,5 @@ public sealed partial class DrmInitData : global::Java.Lang.Object {
 		get { return _members.ManagedPeerType; }
 	}
 
-	protected DrmInitData (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	internal DrmInitData (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 }

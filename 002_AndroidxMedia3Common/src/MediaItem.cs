@@ -33,7 +33,7 @@ public sealed partial class MediaItem : global::Java.Lang.Object {
 		get { return _members.ManagedPeerType; }
 	}
 
-	protected MediaItem (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	internal MediaItem (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 	// Wraps the Java MediaItem.LiveConfiguration value class: the target offset and speed limits for live streams.
 	[Register ("androidx/media3/common/MediaItem$LiveConfiguration", DoNotGenerateAcw=true)]

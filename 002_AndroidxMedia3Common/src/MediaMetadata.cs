@@ -33,5 +33,5 @@ public sealed partial class MediaMetadata : global::Java.Lang.Object {
 		get { return _members.ManagedPeerType; }
 	}
 
-	protected MediaMetadata (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	internal MediaMetadata (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 }

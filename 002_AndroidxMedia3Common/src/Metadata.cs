@@ -33,5 +33,5 @@ public sealed partial class Metadata : global::Java.Lang.Object {
 		get { return _members.ManagedPeerType; }
 	}
 
-	protected Metadata (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	internal Metadata (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 }

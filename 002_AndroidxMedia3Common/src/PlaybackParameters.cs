@@ -33,5 +33,5 @@ public sealed partial class PlaybackParameters : global::Java.Lang.Object {
 		get { return _members.ManagedPeerType; }
 	}
 
-	protected PlaybackParameters (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	internal PlaybackParameters (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 }

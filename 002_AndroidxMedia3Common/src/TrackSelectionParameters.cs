@@ -33,5 +33,5 @@ public sealed partial class TrackSelectionParameters : global::Java.Lang.Object 
 		get { return _members.ManagedPeerType; }
 	}
 
-	protected TrackSelectionParameters (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	internal TrackSelectionParameters (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 }

@@ -33,5 +33,5 @@ public sealed partial class VideoSize : global::Java.Lang.Object {
 		get { return _members.ManagedPeerType; }
 	}
 
-	protected VideoSize (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	internal VideoSize (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 }

@@ -39,7 +39,7 @@ namespace Androidx.Media3.Datasource {
 		/// Default member: managed code reaches the Java implementation through a virtual JNI call
 		/// rather than requiring an override.
 		/// </summary>
-		global::System.Collections.Generic.IDictionary<string, global::System.Collections.Generic.IList<string>?>? ResponseHeaders {
+		unsafe global::System.Collections.Generic.IDictionary<string, global::System.Collections.Generic.IList<string>?>? ResponseHeaders {
 			[Register ("getResponseHeaders", "()Ljava/util/Map;", "GetGetResponseHeadersHandler:Androidx.Media3.Datasource.IDataSource, Media3.DataSource")]
 			get {
 				const string __id = "getResponseHeaders.()Ljava/util/Map;";

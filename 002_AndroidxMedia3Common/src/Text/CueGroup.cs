@@ -33,5 +33,5 @@ public sealed partial class CueGroup : global::Java.Lang.Object {
 		get { return _members.ManagedPeerType; }
 	}
 
-	protected CueGroup (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	internal CueGroup (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 }

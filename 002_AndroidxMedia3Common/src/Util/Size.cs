@@ -33,5 +33,5 @@ public sealed partial class Size : global::Java.Lang.Object {
 		get { return _members.ManagedPeerType; }
 	}
 
-	protected Size (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	internal Size (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 }

@@ -1,0 +1,3 @@
+using System;
+
+delegate IntPtr _JniMarshal_PP_L (IntPtr jnienv, IntPtr klass);
