@@ -272,3 +272,12 @@ namespace Android.Media.Metrics
 		public string StringId => "";
 	}
 }
+
+namespace Android.Media
+{
+	[Register ("android/media/MediaFormat", DoNotGenerateAcw = true)]
+	public sealed partial class MediaFormat : Java.Lang.Object
+	{
+		public MediaFormat (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}

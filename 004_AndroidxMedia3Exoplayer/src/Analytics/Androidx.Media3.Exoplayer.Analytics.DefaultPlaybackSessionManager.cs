@@ -51,7 +51,7 @@ namespace Androidx.Media3.Exoplayer.Analytics {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='androidx.media3.exoplayer.analytics']/class[@name='DefaultPlaybackSessionManager']/constructor[@name='DefaultPlaybackSessionManager' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public DefaultPlaybackSessionManager ()
+		public unsafe DefaultPlaybackSessionManager ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle here means the instance is being built for an existing Java

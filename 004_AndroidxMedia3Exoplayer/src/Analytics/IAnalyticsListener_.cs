@@ -699,25 +699,6 @@ namespace Androidx.Media3.Exoplayer.Analytics {
 		}
 	}
 
-	public class IsPlayingChangedEventArgs : global::System.EventArgs {
-
-		public IsPlayingChangedEventArgs (IAnalyticsListener.EventTime eventTime, bool isPlaying)
-		{
-			this.eventTime = eventTime;
-			this.isPlaying = isPlaying;
-		}
-
-		IAnalyticsListener.EventTime eventTime;
-		public IAnalyticsListener.EventTime EventTime {
-			get { return eventTime; }
-		}
-
-		bool isPlaying;
-		public bool IsPlaying {
-			get { return isPlaying; }
-		}
-	}
-
 	public class LoadCanceledEventArgs : global::System.EventArgs {
 
 		public LoadCanceledEventArgs (IAnalyticsListener.EventTime eventTime, global::Androidx.Media3.Exoplayer.Source.LoadEventInfo loadEventInfo, global::Androidx.Media3.Exoplayer.Source.MediaLoadData mediaLoadData)

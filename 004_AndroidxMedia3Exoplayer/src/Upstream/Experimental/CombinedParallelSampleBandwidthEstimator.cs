@@ -11,7 +11,7 @@ namespace Androidx.Media3.Exoplayer.Upstream.Experimental {
 	/// Managed subclasses still get one.
 	/// </summary>
 	[global::Android.Runtime.Register ("androidx/media3/exoplayer/upstream/experimental/CombinedParallelSampleBandwidthEstimator", DoNotGenerateAcw=true)]
-	public class CombinedParallelSampleBandwidthEstimator : global::Java.Lang.Object, global::Androidx.Media3.Exoplayer.Upstream.IBandwidthEstimator {
+	public class CombinedParallelSampleBandwidthEstimator : global::Java.Lang.Object, global::Androidx.Media3.Exoplayer.Upstream.Experimental.IBandwidthEstimator {
 		/// <summary>
 		/// Caches the JNI class reference and method IDs, keyed by the JNI name and signature
 		/// strings. Every __id below must match the Java signature exactly, or the lookup fails at

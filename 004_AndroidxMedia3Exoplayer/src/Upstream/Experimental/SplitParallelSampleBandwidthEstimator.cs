@@ -1,6 +1,6 @@
 using System;
 using Android.Runtime;
-using Com.Google.Common.Util.Concurrent;
+using Google.Common.Util.Concurrent;
 using Java.Interop;
 using Java.Lang;
 

@@ -1,0 +1,37 @@
+/*
+ * Binds the Java PriorityTaskManager class: lets tasks of higher priority hold back others.
+ */
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Androidx.Media3.Common;
+
+[Register ("androidx/media3/common/PriorityTaskManager", DoNotGenerateAcw=true)]
+public sealed partial class PriorityTaskManager : global::Java.Lang.Object {
+	static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/media3/common/PriorityTaskManager", typeof (PriorityTaskManager));
+
+	internal static IntPtr class_ref {
+		get { return _members.JniPeerType.PeerReference.Handle; }
+	}
+
+	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+	[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+	public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+		get { return _members; }
+	}
+
+	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+	[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+	protected override IntPtr ThresholdClass {
+		get { return _members.JniPeerType.PeerReference.Handle; }
+	}
+
+	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+	[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+	protected override global::System.Type ThresholdType {
+		get { return _members.ManagedPeerType; }
+	}
+
+	internal PriorityTaskManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+}
