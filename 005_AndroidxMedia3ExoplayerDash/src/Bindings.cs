@@ -390,7 +390,7 @@ namespace Androidx.Media3.Exoplayer.Dash
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='androidx.media3.exoplayer.dash']/class[@name='DashWrappingSegmentIndex']/method[@name='getFirstSegmentNum' and count(parameter)=0]"
-		public long FirstSegmentNum
+		public unsafe long FirstSegmentNum
 		{
 
 			[Register ("getFirstSegmentNum", "()J", "")]
@@ -407,7 +407,7 @@ namespace Androidx.Media3.Exoplayer.Dash
 		}
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='androidx.media3.exoplayer.dash']/class[@name='DashWrappingSegmentIndex']/method[@name='isExplicit' and count(parameter)=0]"
-		public bool IsExplicit
+		public unsafe bool IsExplicit
 		{
 
 			[Register ("isExplicit", "()Z", "")]

@@ -492,3 +492,27 @@ public static class Extensions
 			?? throw new InvalidCastException ($"Unable to convert instance of type '{instance.GetType ()}' to type '{typeof (TResult)}'.");
 	}
 }
+
+/// <summary>Hands a managed XmlReader to Java as an org.xmlpull.v1.XmlPullParser handle.</summary>
+public static class XmlReaderPullParser
+{
+	public static IntPtr ToLocalJniHandle (System.Xml.XmlReader? value) => value == null ? IntPtr.Zero : JniStub.NewHandle (value, "org/xmlpull/v1/XmlPullParser");
+}
+
+/// <summary>Reads a Java XmlPullParser handle as the XmlReader it was made from.</summary>
+public static class XmlPullParserReader
+{
+	public static System.Xml.XmlReader? FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => JniStub.GetValue (handle) as System.Xml.XmlReader;
+}
+
+/// <summary>Hands a managed Stream to Java as a java.io.InputStream handle.</summary>
+public static class InputStreamAdapter
+{
+	public static IntPtr ToLocalJniHandle (System.IO.Stream? value) => value == null ? IntPtr.Zero : JniStub.NewHandle (value, "java/io/InputStream");
+}
+
+/// <summary>Reads a Java InputStream handle as the Stream it was made from.</summary>
+public static class InputStreamInvoker
+{
+	public static System.IO.Stream? FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => JniStub.GetValue (handle) as System.IO.Stream;
+}

@@ -453,3 +453,26 @@ public static class EventHelper
 		}
 	}
 }
+
+/// <summary>
+/// The Java-to-managed type map. Each binding assembly registers its packages with a lookup that
+/// finds the managed type of a Java class in its "java/Class:Managed.Type" table.
+/// </summary>
+public static class TypeManager
+{
+	static readonly ConcurrentDictionary<string, Converter<string, Type>> packages = new ();
+
+	public static void RegisterPackages (string [] packages, Converter<string, Type> [] lookups)
+	{
+		for (int i = 0; i < packages.Length; i++)
+			TypeManager.packages [packages [i]] = lookups [i];
+	}
+
+	public static string? LookupTypeMapping (string [] mappings, string javaType)
+	{
+		foreach (var m in mappings)
+			if (m.Length > javaType.Length && m [javaType.Length] == ':' && m.StartsWith (javaType, StringComparison.Ordinal))
+				return m.Substring (javaType.Length + 1);
+		return null;
+	}
+}

@@ -8,10 +8,10 @@ using Java.Interop;
 namespace Androidx.Media3.Exoplayer.Source;
 
 [Register ("androidx/media3/exoplayer/source/CompositeMediaSource", DoNotGenerateAcw=true)]
-public abstract partial class CompositeMediaSource : global::Java.Lang.Object {
+public abstract partial class CompositeMediaSource : global::Androidx.Media3.Exoplayer.Source.BaseMediaSource {
 	static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/media3/exoplayer/source/CompositeMediaSource", typeof (CompositeMediaSource));
 
-	internal static IntPtr class_ref {
+	internal static new IntPtr class_ref {
 		get { return _members.JniPeerType.PeerReference.Handle; }
 	}
 
@@ -34,28 +34,6 @@ public abstract partial class CompositeMediaSource : global::Java.Lang.Object {
 	}
 
 	protected CompositeMediaSource (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-	public virtual unsafe global::Androidx.Media3.Common.MediaItem? MediaItem {
-		[Register ("getMediaItem", "()Landroidx/media3/common/MediaItem;", "")]
-		get {
-			const string __id = "getMediaItem.()Landroidx/media3/common/MediaItem;";
-			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-			return global::Java.Lang.Object.GetObject<global::Androidx.Media3.Common.MediaItem> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-		}
-	}
-
-	[Register ("releasePeriod", "(Landroidx/media3/exoplayer/source/MediaPeriod;)V", "")]
-	public virtual unsafe void ReleasePeriod (global::Androidx.Media3.Exoplayer.Source.IMediaPeriod? mediaPeriod)
-	{
-		const string __id = "releasePeriod.(Landroidx/media3/exoplayer/source/MediaPeriod;)V";
-		try {
-			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue ((object) mediaPeriod == null ? IntPtr.Zero : ((global::Java.Lang.Object) (object) mediaPeriod).Handle);
-			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
-		} finally {
-			global::System.GC.KeepAlive (mediaPeriod);
-		}
-	}
-
 	[Register ("onChildSourceInfoRefreshed", "(Ljava/lang/Object;Landroidx/media3/exoplayer/source/MediaSource;Landroidx/media3/common/Timeline;)V", "")]
 	protected virtual unsafe void OnChildSourceInfoRefreshed (global::Java.Lang.Object? childSourceId, global::Androidx.Media3.Exoplayer.Source.IMediaSource? mediaSource, global::Androidx.Media3.Common.Timeline? timeline)
 	{

@@ -23,7 +23,7 @@ namespace Androidx.Media3.Exoplayer.Dash.Manifest
 		/// dvbProfileDeclared. The __args indexes below must follow exactly this order.
 		/// </summary>
 		[global::Android.Runtime.Register ("parseRepresentation", "(Lorg/xmlpull/v1/XmlPullParser;Ljava/util/List;Ljava/lang/String;Ljava/lang/String;IIFIILjava/lang/String;Ljava/util/List;Ljava/util/List;Ljava/util/List;Ljava/util/List;Landroidx/media3/exoplayer/dash/manifest/SegmentBase;JJJJJZ)Landroidx/media3/exoplayer/dash/manifest/DashManifestParser$RepresentationInfo;", "GetParseRepresentation_Lorg_xmlpull_v1_XmlPullParser_Ljava_util_List_Ljava_lang_String_Ljava_lang_String_IIFIILjava_lang_String_Ljava_util_List_Ljava_util_List_Ljava_util_List_Ljava_util_List_Landroidx_media3_exoplayer_dash_manifest_SegmentBase_JJJJJZHandler")]
-		protected virtual unsafe global::Androidx.Media3.Exoplayer.Dash.Manifest.DashManifestParser.RepresentationInfo? ParseRepresentation (global::System.Xml.XmlReader xpp, global::System.Collections.Generic.IList<global::Androidx.Media3.Exoplayer.Dash.Manifest.BaseUrl>? parentBaseUrls, string? adaptationSetMimeType, string? adaptationSetCodecs, int adaptationSetWidth, int adaptationSetHeight, float adaptationSetFrameRate, int adaptationSetAudioChannels, int adaptationSetAudioSamplingRate, string? adaptationSetLanguage, global::System.Collections.Generic.IList<global::Androidx.Media3.Common.Util.Descriptor>? adaptationSetRoleDescriptors, global::System.Collections.Generic.IList<global::Androidx.Media3.Common.Util.Descriptor>? adaptationSetAccessibilityDescriptors, global::System.Collections.Generic.IList<global::Androidx.Media3.Common.Util.Descriptor>? adaptationSetEssentialProperties, global::System.Collections.Generic.IList<global::Androidx.Media3.Common.Util.Descriptor>? adaptationSetSupplementalProperties, global::Androidx.Media3.Exoplayer.Dash.Manifest.SegmentBase? segmentBase, long periodStartUnixTimeMs, long periodDurationMs, long baseUrlAvailabilityTimeOffsetUs, long segmentBaseAvailabilityTimeOffsetUs, long timeShiftBufferDepthMs, bool dvbProfileDeclared)
+		protected virtual unsafe global::Androidx.Media3.Exoplayer.Dash.Manifest.DashManifestParser.RepresentationInfo? ParseRepresentation (global::System.Xml.XmlReader xpp, global::System.Collections.Generic.IList<global::Androidx.Media3.Exoplayer.Dash.Manifest.BaseUrl>? parentBaseUrls, string? adaptationSetMimeType, string? adaptationSetCodecs, int adaptationSetWidth, int adaptationSetHeight, float adaptationSetFrameRate, int adaptationSetAudioChannels, int adaptationSetAudioSamplingRate, string? adaptationSetLanguage, global::System.Collections.Generic.IList<global::Androidx.Media3.Exoplayer.Dash.Manifest.Descriptor>? adaptationSetRoleDescriptors, global::System.Collections.Generic.IList<global::Androidx.Media3.Exoplayer.Dash.Manifest.Descriptor>? adaptationSetAccessibilityDescriptors, global::System.Collections.Generic.IList<global::Androidx.Media3.Exoplayer.Dash.Manifest.Descriptor>? adaptationSetEssentialProperties, global::System.Collections.Generic.IList<global::Androidx.Media3.Exoplayer.Dash.Manifest.Descriptor>? adaptationSetSupplementalProperties, global::Androidx.Media3.Exoplayer.Dash.Manifest.SegmentBase? segmentBase, long periodStartUnixTimeMs, long periodDurationMs, long baseUrlAvailabilityTimeOffsetUs, long segmentBaseAvailabilityTimeOffsetUs, long timeShiftBufferDepthMs, bool dvbProfileDeclared)
 		{
 			// Key used to look up and cache the Java method ID. It must match the Register
 			// signature character for character, or the lookup fails at run time.
@@ -40,10 +40,10 @@ namespace Androidx.Media3.Exoplayer.Dash.Manifest
 			IntPtr native_adaptationSetMimeType = JNIEnv.NewString (adaptationSetMimeType);
 			IntPtr native_adaptationSetCodecs = JNIEnv.NewString (adaptationSetCodecs);
 			IntPtr native_adaptationSetLanguage = JNIEnv.NewString (adaptationSetLanguage);
-			IntPtr native_adaptationSetRoleDescriptors = Android.Runtime.JavaList<global::Androidx.Media3.Common.Util.Descriptor>.ToLocalJniHandle (adaptationSetRoleDescriptors);
-			IntPtr native_adaptationSetAccessibilityDescriptors = Android.Runtime.JavaList<global::Androidx.Media3.Common.Util.Descriptor>.ToLocalJniHandle (adaptationSetAccessibilityDescriptors);
-			IntPtr native_adaptationSetEssentialProperties = Android.Runtime.JavaList<global::Androidx.Media3.Common.Util.Descriptor>.ToLocalJniHandle (adaptationSetEssentialProperties);
-			IntPtr native_adaptationSetSupplementalProperties = Android.Runtime.JavaList<global::Androidx.Media3.Common.Util.Descriptor>.ToLocalJniHandle (adaptationSetSupplementalProperties);
+			IntPtr native_adaptationSetRoleDescriptors = Android.Runtime.JavaList<global::Androidx.Media3.Exoplayer.Dash.Manifest.Descriptor>.ToLocalJniHandle (adaptationSetRoleDescriptors);
+			IntPtr native_adaptationSetAccessibilityDescriptors = Android.Runtime.JavaList<global::Androidx.Media3.Exoplayer.Dash.Manifest.Descriptor>.ToLocalJniHandle (adaptationSetAccessibilityDescriptors);
+			IntPtr native_adaptationSetEssentialProperties = Android.Runtime.JavaList<global::Androidx.Media3.Exoplayer.Dash.Manifest.Descriptor>.ToLocalJniHandle (adaptationSetEssentialProperties);
+			IntPtr native_adaptationSetSupplementalProperties = Android.Runtime.JavaList<global::Androidx.Media3.Exoplayer.Dash.Manifest.Descriptor>.ToLocalJniHandle (adaptationSetSupplementalProperties);
 			try {
 				// Twenty-one slots, one per Java parameter. The stack allocation lives only for
 				// this call, which is enough because the Java call is synchronous.
@@ -129,7 +129,7 @@ namespace Androidx.Media3.Exoplayer.Dash.Manifest
 			var __this = global::Java.Lang.Object.GetObject<global::Androidx.Media3.Exoplayer.Dash.Manifest.DashManifestParser> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// Wraps the Java list without copying ownership. Reads through it go to the Java list
 			// for the duration of the call.
-			var accessibilityDescriptors = Android.Runtime.JavaList<global::Androidx.Media3.Common.Util.Descriptor>.FromJniHandle (native_accessibilityDescriptors, JniHandleOwnership.DoNotTransfer)!;
+			var accessibilityDescriptors = Android.Runtime.JavaList<global::Androidx.Media3.Exoplayer.Dash.Manifest.Descriptor>.FromJniHandle (native_accessibilityDescriptors, JniHandleOwnership.DoNotTransfer)!;
 			// Virtual dispatch: a managed override runs here. Without one, the base wrapper calls
 			// back into the Java implementation.
 			var __ret = __this.ParseRoleFlagsFromAccessibilityDescriptors (accessibilityDescriptors);
@@ -138,12 +138,12 @@ namespace Androidx.Media3.Exoplayer.Dash.Manifest
 #pragma warning restore 0169
 
 		[global::Android.Runtime.Register ("parseRoleFlagsFromAccessibilityDescriptors", "(Ljava/util/List;)I", "GetParseRoleFlagsFromAccessibilityDescriptors_Ljava_util_List_Handler")]
-		protected virtual unsafe int ParseRoleFlagsFromAccessibilityDescriptors (global::System.Collections.Generic.IList<global::Androidx.Media3.Common.Util.Descriptor> accessibilityDescriptors)
+		protected virtual unsafe int ParseRoleFlagsFromAccessibilityDescriptors (global::System.Collections.Generic.IList<global::Androidx.Media3.Exoplayer.Dash.Manifest.Descriptor> accessibilityDescriptors)
 		{
 			const string __id = "parseRoleFlagsFromAccessibilityDescriptors.(Ljava/util/List;)I";
 			// The list is converted to a Java List local reference. It is released in finally
 			// whether the call returns or throws.
-			IntPtr native_accessibilityDescriptors = Android.Runtime.JavaList<global::Androidx.Media3.Common.Util.Descriptor>.ToLocalJniHandle (accessibilityDescriptors);
+			IntPtr native_accessibilityDescriptors = Android.Runtime.JavaList<global::Androidx.Media3.Exoplayer.Dash.Manifest.Descriptor>.ToLocalJniHandle (accessibilityDescriptors);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_accessibilityDescriptors);
@@ -219,7 +219,7 @@ namespace Androidx.Media3.Exoplayer.Dash.Manifest
 		static int n_ParseRoleFlagsFromProperties_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_accessibilityDescriptors)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Androidx.Media3.Exoplayer.Dash.Manifest.DashManifestParser> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var accessibilityDescriptors = Android.Runtime.JavaList<global::Androidx.Media3.Common.Util.Descriptor>.FromJniHandle (native_accessibilityDescriptors, JniHandleOwnership.DoNotTransfer)!;
+			var accessibilityDescriptors = Android.Runtime.JavaList<global::Androidx.Media3.Exoplayer.Dash.Manifest.Descriptor>.FromJniHandle (native_accessibilityDescriptors, JniHandleOwnership.DoNotTransfer)!;
 			var __ret = __this.ParseRoleFlagsFromProperties (accessibilityDescriptors);
 			return __ret;
 		}
@@ -230,10 +230,10 @@ namespace Androidx.Media3.Exoplayer.Dash.Manifest
 		/// differs.
 		/// </summary>
 		[global::Android.Runtime.Register ("parseRoleFlagsFromProperties", "(Ljava/util/List;)I", "GetParseRoleFlagsFromProperties_Ljava_util_List_Handler")]
-		protected virtual unsafe int ParseRoleFlagsFromProperties (global::System.Collections.Generic.IList<global::Androidx.Media3.Common.Util.Descriptor> accessibilityDescriptors)
+		protected virtual unsafe int ParseRoleFlagsFromProperties (global::System.Collections.Generic.IList<global::Androidx.Media3.Exoplayer.Dash.Manifest.Descriptor> accessibilityDescriptors)
 		{
 			const string __id = "parseRoleFlagsFromProperties.(Ljava/util/List;)I";
-			IntPtr native_accessibilityDescriptors = Android.Runtime.JavaList<global::Androidx.Media3.Common.Util.Descriptor>.ToLocalJniHandle (accessibilityDescriptors);
+			IntPtr native_accessibilityDescriptors = Android.Runtime.JavaList<global::Androidx.Media3.Exoplayer.Dash.Manifest.Descriptor>.ToLocalJniHandle (accessibilityDescriptors);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_accessibilityDescriptors);
@@ -261,17 +261,17 @@ namespace Androidx.Media3.Exoplayer.Dash.Manifest
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Androidx.Media3.Exoplayer.Dash.Manifest.DashManifestParser> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// Wraps the caller's list without taking ownership of the reference.
-			var roleDescriptors = Android.Runtime.JavaList<global::Androidx.Media3.Common.Util.Descriptor>.FromJniHandle (native_roleDescriptors, JniHandleOwnership.DoNotTransfer)!;
+			var roleDescriptors = Android.Runtime.JavaList<global::Androidx.Media3.Exoplayer.Dash.Manifest.Descriptor>.FromJniHandle (native_roleDescriptors, JniHandleOwnership.DoNotTransfer)!;
 			var __ret = __this.ParseRoleFlagsFromRoleDescriptors (roleDescriptors);
 			return __ret;
 		}
 #pragma warning restore 0169
 
 		[global::Android.Runtime.Register ("parseRoleFlagsFromRoleDescriptors", "(Ljava/util/List;)I", "GetParseRoleFlagsFromRoleDescriptors_Ljava_util_List_Handler")]
-		protected virtual unsafe int ParseRoleFlagsFromRoleDescriptors (global::System.Collections.Generic.IList<global::Androidx.Media3.Common.Util.Descriptor> roleDescriptors)
+		protected virtual unsafe int ParseRoleFlagsFromRoleDescriptors (global::System.Collections.Generic.IList<global::Androidx.Media3.Exoplayer.Dash.Manifest.Descriptor> roleDescriptors)
 		{
 			const string __id = "parseRoleFlagsFromRoleDescriptors.(Ljava/util/List;)I";
-			IntPtr native_roleDescriptors = Android.Runtime.JavaList<global::Androidx.Media3.Common.Util.Descriptor>.ToLocalJniHandle (roleDescriptors);
+			IntPtr native_roleDescriptors = Android.Runtime.JavaList<global::Androidx.Media3.Exoplayer.Dash.Manifest.Descriptor>.ToLocalJniHandle (roleDescriptors);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_roleDescriptors);
@@ -425,7 +425,7 @@ namespace Androidx.Media3.Exoplayer.Dash.Manifest
 			var xpp = global::Android.Runtime.XmlPullParserReader.FromJniHandle (native_xpp, JniHandleOwnership.DoNotTransfer)!;
 			var parent = global::Java.Lang.Object.GetObject<global::Androidx.Media3.Exoplayer.Dash.Manifest.SegmentBase.SegmentTemplate> (native_parent, JniHandleOwnership.DoNotTransfer);
 			// The Java list is wrapped for the override without taking ownership.
-			var adaptationSetSupplementalProperties = Android.Runtime.JavaList<global::Androidx.Media3.Common.Util.Descriptor>.FromJniHandle (native_adaptationSetSupplementalProperties, JniHandleOwnership.DoNotTransfer)!;
+			var adaptationSetSupplementalProperties = Android.Runtime.JavaList<global::Androidx.Media3.Exoplayer.Dash.Manifest.Descriptor>.FromJniHandle (native_adaptationSetSupplementalProperties, JniHandleOwnership.DoNotTransfer)!;
 			var __ret = __this.ParseSegmentTemplate (xpp, parent, adaptationSetSupplementalProperties, periodStartUnixTimeMs, periodDurationMs, baseUrlAvailabilityTimeOffsetUs, segmentBaseAvailabilityTimeOffsetUs, timeShiftBufferDepthMs);
 			// Converts the override's SegmentTemplate into a local reference for Java.
 			return JNIEnv.ToLocalJniHandle (__ret);
@@ -437,13 +437,13 @@ namespace Androidx.Media3.Exoplayer.Dash.Manifest
 		/// compared with parseSegmentList.
 		/// </summary>
 		[global::Android.Runtime.Register ("parseSegmentTemplate", "(Lorg/xmlpull/v1/XmlPullParser;Landroidx/media3/exoplayer/dash/manifest/SegmentBase$SegmentTemplate;Ljava/util/List;JJJJJ)Landroidx/media3/exoplayer/dash/manifest/SegmentBase$SegmentTemplate;", "GetParseSegmentTemplate_Lorg_xmlpull_v1_XmlPullParser_Landroidx_media3_exoplayer_dash_manifest_SegmentBase_SegmentTemplate_Ljava_util_List_JJJJJHandler")]
-		protected virtual unsafe global::Androidx.Media3.Exoplayer.Dash.Manifest.SegmentBase.SegmentTemplate? ParseSegmentTemplate (global::System.Xml.XmlReader xpp, global::Androidx.Media3.Exoplayer.Dash.Manifest.SegmentBase.SegmentTemplate? parent, global::System.Collections.Generic.IList<global::Androidx.Media3.Common.Util.Descriptor>? adaptationSetSupplementalProperties, long periodStartUnixTimeMs, long periodDurationMs, long baseUrlAvailabilityTimeOffsetUs, long segmentBaseAvailabilityTimeOffsetUs, long timeShiftBufferDepthMs)
+		protected virtual unsafe global::Androidx.Media3.Exoplayer.Dash.Manifest.SegmentBase.SegmentTemplate? ParseSegmentTemplate (global::System.Xml.XmlReader xpp, global::Androidx.Media3.Exoplayer.Dash.Manifest.SegmentBase.SegmentTemplate? parent, global::System.Collections.Generic.IList<global::Androidx.Media3.Exoplayer.Dash.Manifest.Descriptor>? adaptationSetSupplementalProperties, long periodStartUnixTimeMs, long periodDurationMs, long baseUrlAvailabilityTimeOffsetUs, long segmentBaseAvailabilityTimeOffsetUs, long timeShiftBufferDepthMs)
 		{
 			const string __id = "parseSegmentTemplate.(Lorg/xmlpull/v1/XmlPullParser;Landroidx/media3/exoplayer/dash/manifest/SegmentBase$SegmentTemplate;Ljava/util/List;JJJJJ)Landroidx/media3/exoplayer/dash/manifest/SegmentBase$SegmentTemplate;";
 			IntPtr native_xpp = global::Android.Runtime.XmlReaderPullParser.ToLocalJniHandle (xpp);
 			// This list is a newly created Java List reference, so it is deleted in finally,
 			// unlike parent.
-			IntPtr native_adaptationSetSupplementalProperties = Android.Runtime.JavaList<global::Androidx.Media3.Common.Util.Descriptor>.ToLocalJniHandle (adaptationSetSupplementalProperties);
+			IntPtr native_adaptationSetSupplementalProperties = Android.Runtime.JavaList<global::Androidx.Media3.Exoplayer.Dash.Manifest.Descriptor>.ToLocalJniHandle (adaptationSetSupplementalProperties);
 			try {
 				// Eight slots: the parser, parent, the list and five longs, in Java parameter
 				// order.

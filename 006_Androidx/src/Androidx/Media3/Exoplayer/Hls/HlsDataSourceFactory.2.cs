@@ -16,7 +16,7 @@ namespace Androidx.Media3.Exoplayer.Hls {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='androidx.media3.exoplayer.hls']/interface[@name='HlsDataSourceFactory']"
 	[Register ("androidx/media3/exoplayer/hls/HlsDataSourceFactory", "", "Androidx.Media3.Exoplayer.Hls.IHlsDataSourceFactoryInvoker")]
-	public interface IHlsDataSourceFactory : IJavaObject, IDisposable, IJavaPeerable {
+	public partial interface IHlsDataSourceFactory : IJavaObject, IDisposable, IJavaPeerable {
 		/// <summary>
 		/// dataType is a plain int, so any value passes to and from Java unchanged. The return type
 		/// is the IDataSource interface, so an implementation may return either a .NET

@@ -3,11 +3,7 @@ using Android.Runtime;
 
 namespace Androidx.Media3.Exoplayer.Hls {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='androidx.media3.exoplayer.hls']/interface[@name='HlsDataSourceFactory']"
-	[Register ("androidx/media3/exoplayer/hls/HlsDataSourceFactory", DoNotGenerateAcw=true)]
-	public interface IHlsDataSourceFactory : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
-		// Metadata.xml XPath method reference: path="/api/package[@name='androidx.media3.exoplayer.hls']/interface[@name='HlsDataSourceFactory']/method[@name='createDataSource' and count(parameter)=1 and parameter[1][@type='int']]"
-		[global::Android.Runtime.Register ("createDataSource", "(I)Landroidx/media3/datasource/DataSource;", "GetCreateDataSource_IHandler")]
-		global::Androidx.Media3.Datasource.IDataSource CreateDataSource (int dataType);
+	public partial interface IHlsDataSourceFactory : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
 	}
 
 	/// <summary>

@@ -1,0 +1,37 @@
+/*
+ * Binds the Java EventMessage class: an event message of a media stream.
+ */
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Androidx.Media3.Extractor.Metadata.Emsg;
+
+[Register ("androidx/media3/extractor/metadata/emsg/EventMessage", DoNotGenerateAcw=true)]
+public sealed partial class EventMessage : global::Java.Lang.Object {
+	static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/media3/extractor/metadata/emsg/EventMessage", typeof (EventMessage));
+
+	internal static IntPtr class_ref {
+		get { return _members.JniPeerType.PeerReference.Handle; }
+	}
+
+	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+	[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+	public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+		get { return _members; }
+	}
+
+	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+	[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+	protected override IntPtr ThresholdClass {
+		get { return _members.JniPeerType.PeerReference.Handle; }
+	}
+
+	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+	[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+	protected override global::System.Type ThresholdType {
+		get { return _members.ManagedPeerType; }
+	}
+
+	internal EventMessage (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+}
