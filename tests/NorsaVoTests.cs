@@ -44,7 +44,7 @@ public class NorsaVoTests
         MainLooper.Run(() => false, Quiet);
     }
 
-    static App CurrentApp => (App)Application.Current;
+    static App CurrentApp => (App)Xamarin.Forms.Application.Current;
 
     static LoadingPageViewModel LoadingModel => (LoadingPageViewModel)CurrentApp.MainPage.BindingContext;
 

@@ -92,4 +92,72 @@ public abstract partial class BasePlayer : global::Java.Lang.Object {
 
 	[Register ("stop", "()V", "GetStopHandler")]
 	public abstract void Stop ();
+
+	[Register ("addMediaItem", "(Landroidx/media3/common/MediaItem;)V", "")]
+	public unsafe void AddMediaItem (global::Androidx.Media3.Common.MediaItem? mediaItem)
+	{
+		const string __id = "addMediaItem.(Landroidx/media3/common/MediaItem;)V";
+		try {
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue ((object) mediaItem == null ? IntPtr.Zero : ((global::Java.Lang.Object) (object) mediaItem).Handle);
+			_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
+		} finally {
+			global::System.GC.KeepAlive (mediaItem);
+		}
+	}
+
+	[Register ("seekTo", "(J)V", "")]
+	public unsafe void SeekTo (long positionMs)
+	{
+		const string __id = "seekTo.(J)V";
+		JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+		__args [0] = new JniArgumentValue (positionMs);
+		_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
+	}
+
+	[Register ("clearMediaItems", "()V", "")]
+	public unsafe void ClearMediaItems ()
+	{
+		const string __id = "clearMediaItems.()V";
+		_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, null);
+	}
+
+	public unsafe bool IsPlaying {
+		[Register ("isPlaying", "()Z", "")]
+		get {
+			const string __id = "isPlaying.()Z";
+			return _members.InstanceMethods.InvokeNonvirtualBooleanMethod (__id, this, null);
+		}
+	}
+
+	public unsafe bool IsCurrentMediaItemLive {
+		[Register ("isCurrentMediaItemLive", "()Z", "")]
+		get {
+			const string __id = "isCurrentMediaItemLive.()Z";
+			return _members.InstanceMethods.InvokeNonvirtualBooleanMethod (__id, this, null);
+		}
+	}
+
+	public unsafe global::Androidx.Media3.Common.MediaItem? CurrentMediaItem {
+		[Register ("getCurrentMediaItem", "()Landroidx/media3/common/MediaItem;", "")]
+		get {
+			const string __id = "getCurrentMediaItem.()Landroidx/media3/common/MediaItem;";
+			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
+			return global::Java.Lang.Object.GetObject<global::Androidx.Media3.Common.MediaItem> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
+	}
+
+	[Register ("play", "()V", "")]
+	public unsafe void Play ()
+	{
+		const string __id = "play.()V";
+		_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, null);
+	}
+
+	[Register ("pause", "()V", "")]
+	public unsafe void Pause ()
+	{
+		const string __id = "pause.()V";
+		_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, null);
+	}
 }

@@ -666,5 +666,76 @@ namespace Androidx.Media3.Common {
 				JNIEnv.CallVoidMethod (Handle, id_onSeekBackIncrementChanged_J, __args);
 			}
 		}
+		[Register ("STATE_IDLE")]
+		public const int StateIdle = 1;
+
+		[Register ("STATE_BUFFERING")]
+		public const int StateBuffering = 2;
+
+		[Register ("STATE_READY")]
+		public const int StateReady = 3;
+
+		[Register ("STATE_ENDED")]
+		public const int StateEnded = 4;
+
+		[Register ("addListener", "(Landroidx/media3/common/Player$Listener;)V", "GetAddListenerHandler:Androidx.Media3.Common.IPlayerInvoker")]
+		void AddListener (global::Androidx.Media3.Common.IPlayer.IListener? listener);
+
+		[Register ("addMediaItem", "(Landroidx/media3/common/MediaItem;)V", "GetAddMediaItemHandler:Androidx.Media3.Common.IPlayerInvoker")]
+		void AddMediaItem (global::Androidx.Media3.Common.MediaItem? mediaItem);
+
+		[Register ("prepare", "()V", "GetPrepareHandler:Androidx.Media3.Common.IPlayerInvoker")]
+		void Prepare ();
+
+		[Register ("seekTo", "(J)V", "GetSeekToHandler:Androidx.Media3.Common.IPlayerInvoker")]
+		void SeekTo (long positionMs);
+
+		[Register ("removeListener", "(Landroidx/media3/common/Player$Listener;)V", "GetRemoveListenerHandler:Androidx.Media3.Common.IPlayerInvoker")]
+		void RemoveListener (global::Androidx.Media3.Common.IPlayer.IListener? listener);
+
+		[Register ("clearMediaItems", "()V", "GetClearMediaItemsHandler:Androidx.Media3.Common.IPlayerInvoker")]
+		void ClearMediaItems ();
+
+		[Register ("release", "()V", "GetReleaseHandler:Androidx.Media3.Common.IPlayerInvoker")]
+		void Release ();
+
+		long CurrentPosition {
+			[Register ("getCurrentPosition", "()J", "GetCurrentPositionHandler:Androidx.Media3.Common.IPlayerInvoker")] get;
+		}
+
+		bool IsPlaying {
+			[Register ("isPlaying", "()Z", "GetIsPlayingHandler:Androidx.Media3.Common.IPlayerInvoker")] get;
+		}
+
+		long Duration {
+			[Register ("getDuration", "()J", "GetDurationHandler:Androidx.Media3.Common.IPlayerInvoker")] get;
+		}
+
+		global::Androidx.Media3.Common.MediaMetadata? MediaMetadata {
+			[Register ("getMediaMetadata", "()Landroidx/media3/common/MediaMetadata;", "GetMediaMetadataHandler:Androidx.Media3.Common.IPlayerInvoker")] get;
+		}
+
+		global::Androidx.Media3.Common.Tracks? CurrentTracks {
+			[Register ("getCurrentTracks", "()Landroidx/media3/common/Tracks;", "GetCurrentTracksHandler:Androidx.Media3.Common.IPlayerInvoker")] get;
+		}
+
+		bool IsCurrentMediaItemLive {
+			[Register ("isCurrentMediaItemLive", "()Z", "GetIsCurrentMediaItemLiveHandler:Androidx.Media3.Common.IPlayerInvoker")] get;
+		}
+
+		global::Androidx.Media3.Common.MediaItem? CurrentMediaItem {
+			[Register ("getCurrentMediaItem", "()Landroidx/media3/common/MediaItem;", "GetCurrentMediaItemHandler:Androidx.Media3.Common.IPlayerInvoker")] get;
+		}
+
+		bool PlayWhenReady {
+			[Register ("getPlayWhenReady", "()Z", "GetPlayWhenReadyHandler:Androidx.Media3.Common.IPlayerInvoker")] get;
+			[Register ("setPlayWhenReady", "(Z)V", "SetPlayWhenReady_Handler:Androidx.Media3.Common.IPlayerInvoker")] set;
+		}
+
+		[Register ("play", "()V", "GetPlayHandler:Androidx.Media3.Common.IPlayerInvoker")]
+		void Play ();
+
+		[Register ("pause", "()V", "GetPauseHandler:Androidx.Media3.Common.IPlayerInvoker")]
+		void Pause ();
 	}
 }

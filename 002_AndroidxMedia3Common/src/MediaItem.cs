@@ -58,4 +58,18 @@ public sealed partial class MediaItem : global::Java.Lang.Object {
 
 		internal LiveConfiguration (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}
+
+	[Register ("fromUri", "(Landroid/net/Uri;)Landroidx/media3/common/MediaItem;", "")]
+	public static unsafe global::Androidx.Media3.Common.MediaItem? FromUri (global::Android.Net.Uri? uri)
+	{
+		const string __id = "fromUri.(Landroid/net/Uri;)Landroidx/media3/common/MediaItem;";
+		try {
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue ((object) uri == null ? IntPtr.Zero : ((global::Java.Lang.Object) (object) uri).Handle);
+			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
+			return global::Java.Lang.Object.GetObject<global::Androidx.Media3.Common.MediaItem> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		} finally {
+			global::System.GC.KeepAlive (uri);
+		}
+	}
 }

@@ -34,4 +34,13 @@ public sealed partial class MediaMetadata : global::Java.Lang.Object {
 	}
 
 	internal MediaMetadata (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+	[Register ("title")]
+	public global::Java.Lang.ICharSequence? Title {
+		get {
+			const string __id = "title.Ljava/lang/CharSequence;";
+			var __v = _members.InstanceFields.GetObjectValue (__id, this);
+			return global::Java.Lang.Object.GetObject<global::Java.Lang.ICharSequence> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+		}
+	}
 }

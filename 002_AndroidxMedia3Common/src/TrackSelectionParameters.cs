@@ -8,7 +8,7 @@ using Java.Interop;
 namespace Androidx.Media3.Common;
 
 [Register ("androidx/media3/common/TrackSelectionParameters", DoNotGenerateAcw=true)]
-public sealed partial class TrackSelectionParameters : global::Java.Lang.Object {
+public partial class TrackSelectionParameters : global::Java.Lang.Object {
 	static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/media3/common/TrackSelectionParameters", typeof (TrackSelectionParameters));
 
 	internal static IntPtr class_ref {
@@ -33,5 +33,5 @@ public sealed partial class TrackSelectionParameters : global::Java.Lang.Object 
 		get { return _members.ManagedPeerType; }
 	}
 
-	internal TrackSelectionParameters (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	protected TrackSelectionParameters (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 }

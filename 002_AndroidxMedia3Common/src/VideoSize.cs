@@ -34,4 +34,20 @@ public sealed partial class VideoSize : global::Java.Lang.Object {
 	}
 
 	internal VideoSize (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+	[Register ("width")]
+	public int Width {
+		get {
+			const string __id = "width.I";
+			return _members.InstanceFields.GetInt32Value (__id, this);
+		}
+	}
+
+	[Register ("height")]
+	public int Height {
+		get {
+			const string __id = "height.I";
+			return _members.InstanceFields.GetInt32Value (__id, this);
+		}
+	}
 }

@@ -34,4 +34,21 @@ public sealed partial class SeekParameters : global::Java.Lang.Object {
 	}
 
 	internal SeekParameters (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	[Register ("NEXT_SYNC")]
+	public static global::Androidx.Media3.Exoplayer.SeekParameters? NextSync {
+		get {
+			const string __id = "NEXT_SYNC.Landroidx/media3/exoplayer/SeekParameters;";
+			var __v = _members.StaticFields.GetObjectValue (__id);
+			return global::Java.Lang.Object.GetObject<global::Androidx.Media3.Exoplayer.SeekParameters> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+		}
+	}
+
+	[Register ("PREVIOUS_SYNC")]
+	public static global::Androidx.Media3.Exoplayer.SeekParameters? PreviousSync {
+		get {
+			const string __id = "PREVIOUS_SYNC.Landroidx/media3/exoplayer/SeekParameters;";
+			var __v = _members.StaticFields.GetObjectValue (__id);
+			return global::Java.Lang.Object.GetObject<global::Androidx.Media3.Exoplayer.SeekParameters> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+		}
+	}
 }

@@ -244,4 +244,121 @@ public partial class SimpleExoPlayer {
 
 		internal Builder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}
+
+	[Register ("addListener", "(Landroidx/media3/common/Player$Listener;)V", "")]
+	public virtual unsafe void AddListener (global::Androidx.Media3.Common.IPlayer.IListener? listener)
+	{
+		const string __id = "addListener.(Landroidx/media3/common/Player$Listener;)V";
+		try {
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue ((object) listener == null ? IntPtr.Zero : ((global::Java.Lang.Object) (object) listener).Handle);
+			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+		} finally {
+			global::System.GC.KeepAlive (listener);
+		}
+	}
+
+	public virtual unsafe long CurrentPosition {
+		[Register ("getCurrentPosition", "()J", "")]
+		get {
+			const string __id = "getCurrentPosition.()J";
+			return _members.InstanceMethods.InvokeVirtualInt64Method (__id, this, null);
+		}
+	}
+
+	public virtual unsafe long Duration {
+		[Register ("getDuration", "()J", "")]
+		get {
+			const string __id = "getDuration.()J";
+			return _members.InstanceMethods.InvokeVirtualInt64Method (__id, this, null);
+		}
+	}
+
+	public virtual unsafe global::Androidx.Media3.Common.MediaMetadata? MediaMetadata {
+		[Register ("getMediaMetadata", "()Landroidx/media3/common/MediaMetadata;", "")]
+		get {
+			const string __id = "getMediaMetadata.()Landroidx/media3/common/MediaMetadata;";
+			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+			return global::Java.Lang.Object.GetObject<global::Androidx.Media3.Common.MediaMetadata> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
+	}
+
+	public virtual unsafe global::Androidx.Media3.Common.Tracks? CurrentTracks {
+		[Register ("getCurrentTracks", "()Landroidx/media3/common/Tracks;", "")]
+		get {
+			const string __id = "getCurrentTracks.()Landroidx/media3/common/Tracks;";
+			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+			return global::Java.Lang.Object.GetObject<global::Androidx.Media3.Common.Tracks> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
+	}
+
+	public virtual unsafe global::Androidx.Media3.Common.TrackSelectionArray? CurrentTrackSelections {
+		[Register ("getCurrentTrackSelections", "()Landroidx/media3/common/TrackSelectionArray;", "")]
+		get {
+			const string __id = "getCurrentTrackSelections.()Landroidx/media3/common/TrackSelectionArray;";
+			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+			return global::Java.Lang.Object.GetObject<global::Androidx.Media3.Common.TrackSelectionArray> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
+	}
+
+	public virtual unsafe global::Androidx.Media3.Exoplayer.Source.TrackGroupArray? CurrentTrackGroups {
+		[Register ("getCurrentTrackGroups", "()Landroidx/media3/exoplayer/source/TrackGroupArray;", "")]
+		get {
+			const string __id = "getCurrentTrackGroups.()Landroidx/media3/exoplayer/source/TrackGroupArray;";
+			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+			return global::Java.Lang.Object.GetObject<global::Androidx.Media3.Exoplayer.Source.TrackGroupArray> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
+	}
+
+	public virtual unsafe global::Androidx.Media3.Common.Format? VideoFormat {
+		[Register ("getVideoFormat", "()Landroidx/media3/common/Format;", "")]
+		get {
+			const string __id = "getVideoFormat.()Landroidx/media3/common/Format;";
+			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+			return global::Java.Lang.Object.GetObject<global::Androidx.Media3.Common.Format> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
+	}
+
+	public virtual unsafe int AudioSessionId {
+		[Register ("getAudioSessionId", "()I", "")]
+		get {
+			const string __id = "getAudioSessionId.()I";
+			return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
+		}
+	}
+
+	public virtual unsafe bool PlayWhenReady {
+		[Register ("getPlayWhenReady", "()Z", "")]
+		get {
+			const string __id = "getPlayWhenReady.()Z";
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
+		}
+		[Register ("setPlayWhenReady", "(Z)V", "")]
+		set {
+			const string __id = "setPlayWhenReady.(Z)V";
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (value);
+			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+		}
+	}
+
+	public virtual unsafe global::Androidx.Media3.Exoplayer.SeekParameters? SeekParameters {
+		[Register ("getSeekParameters", "()Landroidx/media3/exoplayer/SeekParameters;", "")]
+		get {
+			const string __id = "getSeekParameters.()Landroidx/media3/exoplayer/SeekParameters;";
+			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+			return global::Java.Lang.Object.GetObject<global::Androidx.Media3.Exoplayer.SeekParameters> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
+		[Register ("setSeekParameters", "(Landroidx/media3/exoplayer/SeekParameters;)V", "")]
+		set {
+			const string __id = "setSeekParameters.(Landroidx/media3/exoplayer/SeekParameters;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((object) value == null ? IntPtr.Zero : ((global::Java.Lang.Object) (object) value).Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (value);
+			}
+		}
+	}
 }

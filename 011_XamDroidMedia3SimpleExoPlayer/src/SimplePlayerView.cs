@@ -292,7 +292,7 @@ namespace Xam.Droid.Media3.SimpleExoPlayer
             // missing or inaccessible the stack trace is printed and the default naming stays.
             try
             {
-                var trackNameProvider = new CustomDefaultTrackNameProvider(this.Resources);
+                var trackNameProvider = new VideoDefaultTrackNameProvider(this.Resources);
                 var field = mExoControllerView.Class.GetDeclaredField("trackNameProvider");
                 field.Accessible = true;
                 field.Set(mExoControllerView, trackNameProvider);

@@ -16,6 +16,9 @@ namespace Android.Database
 	[Register ("android/database/Cursor", "", "")]
 	public partial interface ICursor : IJavaObject
 	{
+		bool MoveToFirst ();
+		int GetColumnIndex (string columnName);
+		string? GetString (int columnIndex);
 	}
 }
 

@@ -11,7 +11,7 @@ namespace Android.Views
 	{
 		public View (Android.Content.Context? context) { Context = context; }
 		protected View (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public Android.Content.Context? Context { get; }
+		public Android.Content.Context? Context { get; internal set; }
 	}
 
 	[Register ("android/view/Surface", DoNotGenerateAcw = true)]

@@ -19,6 +19,37 @@ public static class JniStub
 	static readonly ConcurrentDictionary<IntPtr, string> classes = new ();
 	static readonly ConcurrentDictionary<(IntPtr, string), object?> fields = new ();
 
+	/// <summary>
+	/// Raised for each void instance method and each static object method a binding calls on Java,
+	/// with the JNI class, the "name.(signature)" and the arguments (primitives, or the managed
+	/// value of an object handle).
+	/// </summary>
+	public static event Action<string, string, object? []>? Invoked;
+
+	internal static unsafe void Call (string className, string encodedMember, JniArgumentValue* parameters)
+	{
+		if (Invoked == null)
+			return;
+		var sig = encodedMember.Substring (encodedMember.IndexOf ('(') + 1);
+		var args = new List<object?> ();
+		for (int i = 0; sig [i] != ')'; i++) {
+			var p = parameters [args.Count];
+			switch (sig [i]) {
+			case 'Z': args.Add (p.BooleanValue); break;
+			case 'I': args.Add (p.Int32Value); break;
+			case 'J': args.Add (p.Int64Value); break;
+			case 'F': args.Add (p.SingleValue); break;
+			case 'D': args.Add (p.DoubleValue); break;
+			default:
+				while (sig [i] == '[') i++;
+				if (sig [i] == 'L') i = sig.IndexOf (';', i);
+				args.Add (GetValue (p.ObjectValue));
+				break;
+			}
+		}
+		Invoked (className, encodedMember, args.ToArray ());
+	}
+
 	/// <summary>A fresh, never reused non-zero handle; className is the JNI class name when known.</summary>
 	public static IntPtr NewHandle (string? className = null)
 	{
@@ -281,13 +312,14 @@ public class JniPeerMembers
 
 		public JniObjectReference StartCreateInstance (string constructorSignature, Type declaringType, JniArgumentValue* parameters)
 			=> new JniObjectReference (JniStub.NewHandle (members.JniPeerTypeName));
-		public void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters) { }
+		public void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters)
+			=> Android.Views.JavaViews.Constructed (self, constructorSignature.StartsWith ("(Landroid/content/Context;") ? JniStub.GetValue (parameters [0].ObjectValue) as Android.Content.Context : null);
 		public JniMethodInfo GetConstructor (string signature) => members.JniPeerType.GetConstructor (signature);
 		public JniMethodInfo GetMethodInfo (string encodedMember) => new JniMethodInfo (encodedMember, encodedMember, false);
 
-		public void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { }
-		public void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { }
-		public void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { }
+		public void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JniStub.Call (members.JniPeerTypeName, encodedMember, parameters);
+		public void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JniStub.Call (members.JniPeerTypeName, encodedMember, parameters);
+		public void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JniStub.Call (members.JniPeerTypeName, encodedMember, parameters);
 
 		public bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => false;
 		public bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => false;
@@ -341,7 +373,11 @@ public class JniPeerMembers
 		public long InvokeInt64Method (string encodedMember, JniArgumentValue* parameters) => 0;
 		public float InvokeSingleMethod (string encodedMember, JniArgumentValue* parameters) => 0;
 		public double InvokeDoubleMethod (string encodedMember, JniArgumentValue* parameters) => 0;
-		public JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) => JniStub.NewReference (encodedMember);
+		public JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters)
+		{
+			JniStub.Call (members.JniPeerTypeName, encodedMember, parameters);
+			return JniStub.NewReference (encodedMember);
+		}
 	}
 
 	public sealed class JniInstanceFields

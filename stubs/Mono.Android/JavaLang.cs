@@ -80,6 +80,7 @@ public partial class Object : IJavaObject, IJavaPeerable, IDisposable
 	public static implicit operator Object (int value) => new Integer (value);
 	public static implicit operator Object (long value) => new Long (value);
 	public static implicit operator Object (bool value) => new Boolean (value);
+	public static implicit operator Object (float value) => new Float (value);
 }
 
 [Register ("java/lang/Throwable", DoNotGenerateAcw = true)]

@@ -1,4 +1,4 @@
-// Stand-in for Xamarin.Essentials.Preferences: string values kept in a JSON file under the user's
+// Stand-in for Xamarin.Essentials.Preferences: string, bool and int values kept as strings in a JSON file under the user's
 // local application data folder (<LocalApplicationData>/<app>/preferences.json), read on each call.
 using System;
 using System.Collections.Generic;
@@ -40,5 +40,13 @@ namespace Xamarin.Essentials
                 File.WriteAllText(FilePath, JsonSerializer.Serialize(values));
             }
         }
+
+        public static bool Get(string key, bool defaultValue) => bool.TryParse(Get(key, (string)null), out var value) ? value : defaultValue;
+
+        public static void Set(string key, bool value) => Set(key, value.ToString());
+
+        public static int Get(string key, int defaultValue) => int.TryParse(Get(key, (string)null), out var value) ? value : defaultValue;
+
+        public static void Set(string key, int value) => Set(key, value.ToString(System.Globalization.CultureInfo.InvariantCulture));
     }
 }

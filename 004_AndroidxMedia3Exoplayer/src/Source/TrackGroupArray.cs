@@ -34,4 +34,21 @@ public sealed partial class TrackGroupArray : global::Java.Lang.Object {
 	}
 
 	internal TrackGroupArray (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	[Register ("length")]
+	public int Length {
+		get {
+			const string __id = "length.I";
+			return _members.InstanceFields.GetInt32Value (__id, this);
+		}
+	}
+
+	[Register ("get", "(I)Landroidx/media3/common/TrackGroup;", "")]
+	public unsafe global::Androidx.Media3.Common.TrackGroup? Get (int index)
+	{
+		const string __id = "get.(I)Landroidx/media3/common/TrackGroup;";
+		JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+		__args [0] = new JniArgumentValue (index);
+		var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
+		return global::Java.Lang.Object.GetObject<global::Androidx.Media3.Common.TrackGroup> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+	}
 }

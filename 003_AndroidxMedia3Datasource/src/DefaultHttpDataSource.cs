@@ -1,0 +1,37 @@
+/*
+ * Binds the Java DefaultHttpDataSource class: reads over HTTP.
+ */
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Androidx.Media3.Datasource;
+
+[Register ("androidx/media3/datasource/DefaultHttpDataSource", DoNotGenerateAcw=true)]
+public partial class DefaultHttpDataSource : global::Java.Lang.Object {
+	static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/media3/datasource/DefaultHttpDataSource", typeof (DefaultHttpDataSource));
+
+	internal static IntPtr class_ref {
+		get { return _members.JniPeerType.PeerReference.Handle; }
+	}
+
+	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+	[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+	public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+		get { return _members; }
+	}
+
+	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+	[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+	protected override IntPtr ThresholdClass {
+		get { return _members.JniPeerType.PeerReference.Handle; }
+	}
+
+	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+	[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+	protected override global::System.Type ThresholdType {
+		get { return _members.ManagedPeerType; }
+	}
+
+	protected DefaultHttpDataSource (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+}
