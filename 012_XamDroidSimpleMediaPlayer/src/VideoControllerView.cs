@@ -18,6 +18,7 @@ using Xam.Droid.SimpleMediaPlayer.Listeners.View;
 using Xam.Droid.SimpleMediaPlayer.Listeners.SeekBar;
 using Xam.Droid.SimpleMediaPlayer.Listeners.Animator;
 using Xam.Droid.SimpleMediaPlayer.Listeners.Widget;
+using VideoControllerGesture = Xam.Droid.SimpleMediaPlayer.Listeners.VideoControllerGesture;
 using Activity = Android.App.Activity;
 using Formatter = Java.Util.Formatter;
 using StringBuilder = Java.Lang.StringBuilder;

@@ -15,6 +15,7 @@ namespace Android.Content
 
 		public virtual Android.Content.Res.Resources Resources => Android.Content.Res.Resources.System;
 		public virtual string PackageName => "com.norsavo.app";
+		public Android.OS.Looper MainLooper => Android.OS.Looper.MainLooper;
 		public virtual Context ApplicationContext => Android.App.Application.Context;
 
 		public string GetString (int resId) => Resources.GetString (resId);
@@ -112,6 +113,7 @@ namespace Android.Graphics
 		public static Color Transparent => new Color (0);
 		public static Color Black => new Color (unchecked ((int) 0xFF000000));
 		public static Color Red => new Color (unchecked ((int) 0xFFFF0000));
+		public static Color White => new Color (unchecked ((int) 0xFFFFFFFF));
 		public static Color ParseColor (string colorString) => new Color (unchecked ((int) (colorString.Length == 7 ? 0xFF000000 : 0) | Convert.ToInt32 (colorString.Substring (1), 16)));
 		public static implicit operator int (Color c) => c.argb;
 	}
@@ -146,6 +148,7 @@ namespace Android.Media
 		internal AudioManager () { }
 
 		public int GetStreamMaxVolume (Stream stream) => MaxVolume;
+		public int GetStreamMinVolume (Stream stream) => 0;
 		public int GetStreamVolume (Stream stream) => volumes.TryGetValue (stream, out var v) ? v : 7;
 		public void SetStreamVolume (Stream stream, int index, VolumeNotificationFlags flags) => volumes [stream] = Math.Clamp (index, 0, MaxVolume);
 		public bool IsStreamMute (Stream stream) => muted.Contains (stream);

@@ -468,7 +468,8 @@ namespace Android.Widget
 		protected TextView (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public virtual string? Text { get; set; } = "";
 		public virtual void SetText (int resid) => Text = Context?.GetString (resid);
-		public virtual void SetTextColor (Android.Graphics.Color color) { }
+		public int CurrentTextColor { get; private set; } = Android.Graphics.Color.Black;
+		public virtual void SetTextColor (Android.Graphics.Color color) => CurrentTextColor = color;
 		/// <summary>The drawable resources shown left, top, right and bottom of the text.</summary>
 		public int [] CompoundDrawables { get; private set; } = new int [4];
 		public virtual void SetCompoundDrawablesWithIntrinsicBounds (int left, int top, int right, int bottom) => CompoundDrawables = new [] { left, top, right, bottom };

@@ -1,6 +1,6 @@
 // Stand-in for the window and system UI pieces that the player screens use: Window with its decor
 // view and attributes (screen brightness, keep-screen-on flag), WindowInsets, system UI flags,
-// GestureDetector listeners, Dialog/IDialogInterface, Android.Util.Rational, Class.GetDeclaredField,
+// GestureDetector with its listeners, Dialog/IDialogInterface, Android.Util.Rational, Class.GetDeclaredField,
 // Java.Lang.Reflect.Field, and AndroidX.Core's ViewCompat/WindowInsetsCompat/GestureDetectorCompat.
 // A screen of 1080 pixels has a 48-pixel status bar and a 96-pixel navigation bar.
 using System;
@@ -82,8 +82,33 @@ namespace Android.Views
 		public void ClearFlags (WindowManagerFlags flags) => Attributes.Flags &= ~flags;
 	}
 
-	public static partial class GestureDetector
+	/// <summary>android.view.GestureDetector: turns the touch events it is given into down, tap, double tap and scroll.</summary>
+	[Register ("android/view/GestureDetector", DoNotGenerateAcw = true)]
+	public partial class GestureDetector : Java.Lang.Object
 	{
+		readonly IOnGestureListener listener;
+		MotionEvent? down, last;
+
+		public GestureDetector (Context? context, IOnGestureListener listener) { this.listener = listener; }
+
+		public virtual bool OnTouchEvent (MotionEvent e)
+		{
+			switch (e.Action) {
+			case MotionEventActions.Down:
+				down = last = e;
+				return listener.OnDown (e);
+			case MotionEventActions.Move when down != null:
+				var r = listener.OnScroll (down, e, last!.RawX - e.RawX, last.RawY - e.RawY);
+				last = e;
+				return r;
+			case MotionEventActions.Up when down != null:
+				var moved = System.Math.Abs (e.RawX - down.RawX) + System.Math.Abs (e.RawY - down.RawY) > 8;
+				down = null;
+				return !moved && listener.OnSingleTapUp (e);
+			}
+			return false;
+		}
+
 		[Register ("android/view/GestureDetector$OnGestureListener", "", "")]
 		public partial interface IOnGestureListener : IJavaObject, IJavaPeerable
 		{
@@ -102,6 +127,25 @@ namespace Android.Views
 			bool OnDoubleTapEvent (MotionEvent e);
 			bool OnSingleTapConfirmed (MotionEvent e);
 		}
+
+		[Register ("android/view/GestureDetector$SimpleOnGestureListener", DoNotGenerateAcw = true)]
+		public partial class SimpleOnGestureListener : Java.Lang.Object, IOnGestureListener, IOnDoubleTapListener
+		{
+			public virtual bool OnDown (MotionEvent e) => false;
+			public virtual bool OnFling (MotionEvent? e1, MotionEvent e2, float velocityX, float velocityY) => false;
+			public virtual void OnLongPress (MotionEvent e) { }
+			public virtual bool OnScroll (MotionEvent? e1, MotionEvent e2, float distanceX, float distanceY) => false;
+			public virtual void OnShowPress (MotionEvent e) { }
+			public virtual bool OnSingleTapUp (MotionEvent e) => false;
+			public virtual bool OnDoubleTap (MotionEvent e) => false;
+			public virtual bool OnDoubleTapEvent (MotionEvent e) => false;
+			public virtual bool OnSingleTapConfirmed (MotionEvent e) => false;
+		}
+	}
+
+	[Register ("android/view/WindowInsetsAnimation", DoNotGenerateAcw = true)]
+	public sealed partial class WindowInsetsAnimation : Java.Lang.Object
+	{
 	}
 }
 

@@ -1,4 +1,4 @@
-// Stand-in for Xamarin.Essentials.Preferences: string, bool and int values kept as strings in a JSON file under the user's
+// Stand-in for Xamarin.Essentials.Preferences: string, bool, int and float values kept as strings in a JSON file under the user's
 // local application data folder (<LocalApplicationData>/<app>/preferences.json), read on each call.
 using System;
 using System.Collections.Generic;
@@ -44,6 +44,10 @@ namespace Xamarin.Essentials
         public static bool Get(string key, bool defaultValue) => bool.TryParse(Get(key, (string)null), out var value) ? value : defaultValue;
 
         public static void Set(string key, bool value) => Set(key, value.ToString());
+
+        public static float Get(string key, float defaultValue) => float.TryParse(Get(key, (string)null), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out var value) ? value : defaultValue;
+
+        public static void Set(string key, float value) => Set(key, value.ToString(System.Globalization.CultureInfo.InvariantCulture));
 
         public static int Get(string key, int defaultValue) => int.TryParse(Get(key, (string)null), out var value) ? value : defaultValue;
 

@@ -29,7 +29,7 @@ namespace Xamarin.Forms.Platform.Android
                 if (e.PropertyName == nameof(Application.MainPage))
                     ShowPage(application.MainPage);
             };
-            MainLooper.Idle += PrintScreenIfChanged;
+            Xamarin.Forms.Platform.Android.MainLooper.Idle += PrintScreenIfChanged;
             application.SendStart();
             ShowPage(application.MainPage);
         }
