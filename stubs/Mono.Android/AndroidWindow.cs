@@ -285,32 +285,15 @@ namespace AndroidX.Core.View
 			}));
 	}
 
-	/// <summary>Feeds the touch events it is given to a gesture listener: down, single tap up, scroll.</summary>
+	/// <summary>androidx.core's GestureDetectorCompat: a GestureDetector.</summary>
 	[Register ("androidx/core/view/GestureDetectorCompat", DoNotGenerateAcw = true)]
 	public sealed partial class GestureDetectorCompat : Java.Lang.Object
 	{
-		readonly GestureDetector.IOnGestureListener listener;
-		MotionEvent? down, last;
+		readonly GestureDetector detector;
 
-		public GestureDetectorCompat (Android.Content.Context context, GestureDetector.IOnGestureListener listener) { this.listener = listener; }
+		public GestureDetectorCompat (Android.Content.Context context, GestureDetector.IOnGestureListener listener) { detector = new GestureDetector (context, listener); }
 
-		public bool OnTouchEvent (MotionEvent e)
-		{
-			switch (e.Action) {
-			case MotionEventActions.Down:
-				down = last = e;
-				return listener.OnDown (e);
-			case MotionEventActions.Move when down != null:
-				var r = listener.OnScroll (down, e, last!.RawX - e.RawX, last.RawY - e.RawY);
-				last = e;
-				return r;
-			case MotionEventActions.Up when down != null:
-				var moved = Math.Abs (e.RawX - down.RawX) + Math.Abs (e.RawY - down.RawY) > 8;
-				down = null;
-				return !moved && listener.OnSingleTapUp (e);
-			}
-			return false;
-		}
+		public bool OnTouchEvent (MotionEvent e) => detector.OnTouchEvent (e);
 	}
 }
 
