@@ -14,8 +14,8 @@ public class PlayerTests
 {
     readonly List<string> calls = new();
 
-    /// <summary>Starts ExoPlayerActivity as PlayerHost does and returns it with what it printed.</summary>
-    (Activity, string) Start(Intent intent)
+    /// <summary>Runs action, noting in calls each call it makes on the Java player, and returns what it printed.</summary>
+    string Record(Action action)
     {
         Action<string, string, object[]> log = (cls, member, values) =>
         {
@@ -28,13 +28,22 @@ public class PlayerTests
         Java.Interop.JniStub.Invoked += log;
         try
         {
-            return (ActivityHost.Start(typeof(ExoPlayerActivity), intent), output.ToString());
+            action();
+            return output.ToString();
         }
         finally
         {
             Java.Interop.JniStub.Invoked -= log;
             Console.SetOut(stdout);
         }
+    }
+
+    /// <summary>Starts ExoPlayerActivity as PlayerHost does and returns it with what it printed.</summary>
+    (Activity, string) Start(Intent intent)
+    {
+        Activity activity = null;
+        var output = Record(() => activity = ActivityHost.Start(typeof(ExoPlayerActivity), intent));
+        return (activity, output);
     }
 
     static T View<T>(Activity activity, int id) where T : View => activity.FindViewById<T>(id);
@@ -91,19 +100,9 @@ public class PlayerTests
     {
         var (activity, _) = Start(new Intent().PutExtra(ExoPlayerActivity.ExtraUrl, "https://example.com/a.mp4"));
         calls.Clear();
-        Java.Interop.JniStub.Invoked += Log;
-        try
-        {
-            View<ImageButton>(activity, Resource.Id.ic_exit).PerformClick();
-        }
-        finally
-        {
-            Java.Interop.JniStub.Invoked -= Log;
-        }
+        Record(() => View<ImageButton>(activity, Resource.Id.ic_exit).PerformClick());
         Assert.True(activity.IsFinishing);
-        Assert.Contains("release", calls);
-
-        void Log(string cls, string member, object[] values) => calls.Add(member.Substring(0, member.IndexOf('.')));
+        Assert.Contains("release()", calls);
     }
 
     [Fact]

@@ -16,7 +16,6 @@ namespace Android.Content
 		public virtual Android.Content.Res.Resources Resources => Android.Content.Res.Resources.System;
 		public virtual string PackageName => "com.norsavo.app";
 		public Android.OS.Looper MainLooper => Android.OS.Looper.MainLooper;
-		public virtual Context ApplicationContext => Android.App.Application.Context;
 
 		public string GetString (int resId) => Resources.GetString (resId);
 		public virtual ContentResolver ContentResolver { get; } = new ContentResolver ();
@@ -109,7 +108,6 @@ namespace Android.Graphics
 	{
 		readonly int argb;
 		public Color (int argb) { this.argb = argb; }
-		public int ToArgb () => argb;
 		public static Color Transparent => new Color (0);
 		public static Color Black => new Color (unchecked ((int) 0xFF000000));
 		public static Color Red => new Color (unchecked ((int) 0xFFFF0000));
@@ -135,7 +133,7 @@ namespace Android.Media
 	[Flags]
 	public enum VolumeNotificationFlags { ShowUi = 1 }
 
-	public enum Adjust { Lower = -1, Same = 0, Raise = 1, Mute = -100, Unmute = 100, ToggleMute = 101 }
+	public enum Adjust { Lower = -1, Raise = 1, Mute = -100, Unmute = 100, ToggleMute = 101 }
 
 	/// <summary>android.media.AudioManager: stream volumes from 0 to 15, starting at 7, and mute flags.</summary>
 	[Register ("android/media/AudioManager", DoNotGenerateAcw = true)]

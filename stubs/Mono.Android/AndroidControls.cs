@@ -155,7 +155,6 @@ namespace Android.Media
 		public void Release () { clock.Reset (); source = null; duration = -1; }
 
 		public void SetOnErrorListener (IOnErrorListener? l) => errorListener = l;
-		public void SetOnInfoListener (IOnInfoListener? l) { }
 		public void SetOnSeekCompleteListener (IOnSeekCompleteListener? l) => seekListener = l;
 
 		[Register ("android/media/MediaPlayer$OnErrorListener", "", "")]

@@ -31,8 +31,6 @@ namespace Android.Views
 		public virtual int Id { get; set; } = -1;
 		public virtual ViewStates Visibility { get; set; }
 		public virtual bool Enabled { get; set; } = true;
-		public virtual bool Focusable { get; set; }
-		public bool IsFocused { get; private set; }
 		public virtual string? ContentDescription { get; set; }
 		public ViewGroup? Parent { get; internal set; }
 		public virtual int Width { get; set; }
@@ -48,10 +46,7 @@ namespace Android.Views
 
 		public virtual void SetPadding (int left, int top, int right, int bottom) { PaddingLeft = left; PaddingTop = top; PaddingRight = right; PaddingBottom = bottom; }
 		public virtual void SetBackgroundColor (Android.Graphics.Color color) { }
-		public virtual void SetBackgroundResource (int resid) { }
-		public virtual bool RequestFocus () { IsFocused = true; return true; }
-		public virtual void Invalidate () { }
-		public virtual void RequestLayout () { }
+		public virtual bool RequestFocus () => true;
 
 		public void SetOnClickListener (View.IOnClickListener? l) => clickListener = l;
 		public void SetOnLongClickListener (View.IOnLongClickListener? l) => longClickListener = l;
@@ -70,7 +65,6 @@ namespace Android.Views
 		public virtual View? FindViewById (int id) => id == Id ? this : null;
 		public T? FindViewById<T> (int id) where T : View => FindViewById (id) as T;
 
-		public bool Post (Action action) => new Android.OS.Handler ().Post (action);
 		public bool PostDelayed (Action action, long delayMillis) => new Android.OS.Handler ().PostDelayed (action, delayMillis);
 		public bool RemoveCallbacks (Action action) => true;
 
@@ -93,14 +87,8 @@ namespace Android.Views
 		}
 	}
 
-	public interface IViewManager
-	{
-		void AddView (View? view, ViewGroup.LayoutParams? @params);
-		void RemoveView (View? view);
-	}
-
 	[Register ("android/view/ViewGroup", DoNotGenerateAcw = true)]
-	public partial class ViewGroup : View, IViewManager
+	public partial class ViewGroup : View
 	{
 		readonly List<View> children = new ();
 
@@ -149,7 +137,6 @@ namespace Android.Views
 		public partial class LayoutParams : Java.Lang.Object
 		{
 			public const int MatchParent = -1;
-			public const int WrapContent = -2;
 			public LayoutParams (int width, int height) { Width = width; Height = height; }
 			public int Width { get; set; }
 			public int Height { get; set; }
@@ -160,12 +147,9 @@ namespace Android.Views
 		{
 			public MarginLayoutParams (int width, int height) : base (width, height) { }
 			public int LeftMargin { get; set; }
-			public int TopMargin { get; set; }
 			public int RightMargin { get; set; }
-			public int BottomMargin { get; set; }
 			public int MarginStart { get; set; }
 			public int MarginEnd { get; set; }
-			public void SetMargins (int left, int top, int right, int bottom) { LeftMargin = left; TopMargin = top; RightMargin = right; BottomMargin = bottom; }
 		}
 	}
 
@@ -182,7 +166,6 @@ namespace Android.Views
 		public float RawY { get; }
 		public float GetX () => RawX;
 		public float GetY () => RawY;
-		public int PointerCount => 1;
 	}
 
 	public enum Keycode
@@ -467,7 +450,6 @@ namespace Android.Widget
 		public TextView (Context? context, IAttributeSet? attrs, int defStyleAttr) : base (context) { }
 		protected TextView (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public virtual string? Text { get; set; } = "";
-		public virtual void SetText (int resid) => Text = Context?.GetString (resid);
 		public int CurrentTextColor { get; private set; } = Android.Graphics.Color.Black;
 		public virtual void SetTextColor (Android.Graphics.Color color) => CurrentTextColor = color;
 		/// <summary>The drawable resources shown left, top, right and bottom of the text.</summary>

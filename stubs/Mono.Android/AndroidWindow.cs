@@ -2,7 +2,7 @@
 // view and attributes (screen brightness, keep-screen-on flag), WindowInsets, system UI flags,
 // GestureDetector with its listeners, Dialog/IDialogInterface, Android.Util.Rational, Class.GetDeclaredField,
 // Java.Lang.Reflect.Field, and AndroidX.Core's ViewCompat/WindowInsetsCompat/GestureDetectorCompat.
-// A screen of 1080 pixels has a 48-pixel status bar and a 96-pixel navigation bar.
+// The sizes of the screen's bars are Display's.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -18,7 +18,7 @@ namespace Android.Views
 	public enum SystemUiFlags { Visible = 0, LowProfile = 1, HideNavigation = 2, Fullscreen = 4, LayoutStable = 256, LayoutHideNavigation = 512, LayoutFullscreen = 1024, ImmersiveSticky = 4096 }
 
 	[Flags]
-	public enum WindowManagerFlags { KeepScreenOn = 128, Fullscreen = 1024 }
+	public enum WindowManagerFlags { KeepScreenOn = 128 }
 
 	public partial class View
 	{
@@ -54,12 +54,10 @@ namespace Android.Views
 	[Register ("android/view/WindowInsets", DoNotGenerateAcw = true)]
 	public sealed partial class WindowInsets : Java.Lang.Object
 	{
-		public WindowInsets (int left, int top, int right, int bottom) { SystemWindowInsetLeft = left; SystemWindowInsetTop = top; SystemWindowInsetRight = right; SystemWindowInsetBottom = bottom; }
-		public int SystemWindowInsetLeft { get; private set; }
-		public int SystemWindowInsetTop { get; private set; }
-		public int SystemWindowInsetRight { get; private set; }
-		public int SystemWindowInsetBottom { get; private set; }
-		public WindowInsets ConsumeSystemWindowInsets () => new WindowInsets (0, 0, 0, 0);
+		public WindowInsets (int top, int bottom) { SystemWindowInsetTop = top; SystemWindowInsetBottom = bottom; }
+		public int SystemWindowInsetTop { get; }
+		public int SystemWindowInsetBottom { get; }
+		public WindowInsets ConsumeSystemWindowInsets () => new WindowInsets (0, 0);
 	}
 
 	[Register ("android/view/WindowManager$LayoutParams", DoNotGenerateAcw = true)]
@@ -280,8 +278,8 @@ namespace AndroidX.Core.View
 		/// <summary>Sets the listener and applies the screen's bars to it at once, as a device does on attach.</summary>
 		public static void SetOnApplyWindowInsetsListener (Android.Views.View view, IOnApplyWindowInsetsListener? listener)
 			=> listener?.OnApplyWindowInsets (view, new WindowInsetsCompat (new () {
-				[WindowInsetsCompat.Type.StatusBars ()] = new Insets (0, 48, 0, 0),
-				[WindowInsetsCompat.Type.NavigationBars ()] = new Insets (0, 0, 0, 96),
+				[WindowInsetsCompat.Type.StatusBars ()] = new Insets (0, Android.Views.Display.StatusBarHeight, 0, 0),
+				[WindowInsetsCompat.Type.NavigationBars ()] = new Insets (0, 0, 0, Android.Views.Display.NavigationBarHeight),
 			}));
 	}
 
@@ -305,6 +303,7 @@ namespace Android.Views
 	[Register ("android/view/Display", DoNotGenerateAcw = true)]
 	public partial class Display : Java.Lang.Object
 	{
+		public const int StatusBarHeight = 48;
 		public const int NavigationBarHeight = 96;
 		public SurfaceOrientation Rotation => SurfaceOrientation.Rotation90;
 		public void GetRealSize (Android.Graphics.Point outSize) { outSize.X = 1920; outSize.Y = 1080; }
@@ -380,7 +379,7 @@ namespace Android.Content.Res
 			=> defPackage == "android" && defType == "dimen" ? Array.IndexOf (androidDimens, name) + 1 : Android.Views.AndroidResources.Value (GetType ().Assembly, char.ToUpperInvariant (defType [0]) + defType.Substring (1), name) ?? 0;
 
 		public int GetDimensionPixelSize (int id) => id switch {
-			1 => 48,
+			1 => Android.Views.Display.StatusBarHeight,
 			2 => Android.Views.Display.NavigationBarHeight,
 			_ => throw new NotFoundException ($"Resource ID #0x{id:x}"),
 		};
