@@ -96,6 +96,9 @@ public class NorsaVoTests
             repeat.SendClicked();
             repeat.SendClicked();
         });
+        // The checker reports on a worker thread; a busy machine may run it after the looper is quiet.
+        System.Threading.SpinWait.SpinUntil(() => { lock (results) return results.Count > 0; }, TimeSpan.FromSeconds(5));
+        OnMainThread(() => { });
 
         Assert.Equal(new[] { LicenseAppCheckResult.NotLicensed }, results);
         Assert.True(LoadingModel.IsError);
