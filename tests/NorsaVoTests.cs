@@ -35,6 +35,9 @@ public class NorsaVoTests
     {
         MainActivity activity = null;
         OnMainThread(() => activity = (MainActivity)ActivityHost.Start(typeof(MainActivity)));
+        // The start's licence check reports on a worker thread; a busy machine may run it after the looper is quiet.
+        System.Threading.SpinWait.SpinUntil(() => LoadingModel.IsError, TimeSpan.FromSeconds(5));
+        OnMainThread(() => { });
         return activity;
     }
 
@@ -96,7 +99,6 @@ public class NorsaVoTests
             repeat.SendClicked();
             repeat.SendClicked();
         });
-        // The checker reports on a worker thread; a busy machine may run it after the looper is quiet.
         System.Threading.SpinWait.SpinUntil(() => { lock (results) return results.Count > 0; }, TimeSpan.FromSeconds(5));
         OnMainThread(() => { });
 
