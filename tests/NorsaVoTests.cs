@@ -85,8 +85,10 @@ public class NorsaVoTests
     public void RepeatChecksOnceAtATimeAndExitFinishes()
     {
         var activity = Start();
+        var held = new HeldLicenseAppChecker(DependencyService.Get<ILicenseAppChecker>());
+        DependencyService.RegisterSingleton<ILicenseAppChecker>(held);
         var results = new List<LicenseAppCheckResult>();
-        DependencyService.Get<ILicenseAppChecker>().OnChecked += (result, data) =>
+        held.OnChecked += (result, data) =>
         {
             lock (results)
                 results.Add(result);
@@ -98,6 +100,7 @@ public class NorsaVoTests
         {
             repeat.SendClicked();
             repeat.SendClicked();
+            held.Release.Set();
         });
         System.Threading.SpinWait.SpinUntil(() => { lock (results) return results.Count > 0; }, TimeSpan.FromSeconds(5));
         OnMainThread(() => { });
@@ -163,5 +166,22 @@ public class NorsaVoTests
 
         Xamarin.Essentials.Preferences.Set(nameof(App.IsUseSystemTheme), "sometimes");
         Assert.False(App.IsUseSystemTheme);
+    }
+}
+
+/// <summary>Holds each licence check until the test lets it go, so a second click lands while the first check runs.</summary>
+class HeldLicenseAppChecker : ILicenseAppChecker
+{
+    readonly ILicenseAppChecker checker;
+    public readonly System.Threading.ManualResetEventSlim Release = new System.Threading.ManualResetEventSlim();
+
+    public HeldLicenseAppChecker(ILicenseAppChecker checker) => this.checker = checker;
+
+    public event LicenseAppCheckedEvent OnChecked { add => checker.OnChecked += value; remove => checker.OnChecked -= value; }
+
+    public void CheckLicense()
+    {
+        Release.Wait();
+        checker.CheckLicense();
     }
 }
