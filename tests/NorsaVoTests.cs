@@ -35,10 +35,15 @@ public class NorsaVoTests
     {
         MainActivity activity = null;
         OnMainThread(() => activity = (MainActivity)ActivityHost.Start(typeof(MainActivity)));
-        // The start's licence check reports on a worker thread; a busy machine may run it after the looper is quiet.
-        System.Threading.SpinWait.SpinUntil(() => LoadingModel.IsError, TimeSpan.FromSeconds(5));
-        OnMainThread(() => { });
+        AfterWorkerReport(() => LoadingModel.IsError);
         return activity;
+    }
+
+    /// <summary>The licence checker reports on a worker thread, which a busy machine may run after the looper is quiet.</summary>
+    static void AfterWorkerReport(Func<bool> reported)
+    {
+        System.Threading.SpinWait.SpinUntil(reported, TimeSpan.FromSeconds(5));
+        OnMainThread(() => { });
     }
 
     static void OnMainThread(Action action)
@@ -102,8 +107,7 @@ public class NorsaVoTests
             repeat.SendClicked();
             held.Release.Set();
         });
-        System.Threading.SpinWait.SpinUntil(() => { lock (results) return results.Count > 0; }, TimeSpan.FromSeconds(5));
-        OnMainThread(() => { });
+        AfterWorkerReport(() => { lock (results) return results.Count > 0; });
 
         Assert.Equal(new[] { LicenseAppCheckResult.NotLicensed }, results);
         Assert.True(LoadingModel.IsError);
