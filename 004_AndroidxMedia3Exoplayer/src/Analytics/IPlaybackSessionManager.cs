@@ -227,7 +227,7 @@ namespace Androidx.Media3.Exoplayer.Analytics {
 #pragma warning restore 0169
 
 			/// <summary>
-			/// The method ID is cached per invoker instance here, unlike the static IDs in
+			/// The method ID is cached per invoker instance here, as in
 			/// IPlaybackSessionManagerInvoker, so each listener invoker looks it up once against
 			/// its own class_ref.
 			/// </summary>
@@ -483,10 +483,10 @@ namespace Androidx.Media3.Exoplayer.Analytics {
 #pragma warning restore 0169
 
 		/// <summary>
-		/// Method IDs in this invoker are static fields: the first lookup, made against the
-		/// class_ref of whichever instance calls first, is reused by every instance.
+		/// Method IDs in this invoker are instance fields: each instance looks them up once
+		/// against its own class_ref.
 		/// </summary>
-		static IntPtr id_getActiveSessionId;
+		IntPtr id_getActiveSessionId;
 		public unsafe string? ActiveSessionId {
 			[Register ("getActiveSessionId", "()Ljava/lang/String;", "GetGetActiveSessionIdHandler:Androidx.Media3.Exoplayer.Analytics.IPlaybackSessionManagerInvoker, Media3.ExoPlayer")]
 			get {
@@ -521,7 +521,7 @@ namespace Androidx.Media3.Exoplayer.Analytics {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_belongsToSession_Landroidx_media3_exoplayer_analytics_AnalyticsListener_EventTime_Ljava_lang_String_;
+		IntPtr id_belongsToSession_Landroidx_media3_exoplayer_analytics_AnalyticsListener_EventTime_Ljava_lang_String_;
 		public unsafe bool BelongsToSession (global::Androidx.Media3.Exoplayer.Analytics.IAnalyticsListener.EventTime? p0, string? p1)
 		{
 			if (id_belongsToSession_Landroidx_media3_exoplayer_analytics_AnalyticsListener_EventTime_Ljava_lang_String_ == IntPtr.Zero)
@@ -557,7 +557,7 @@ namespace Androidx.Media3.Exoplayer.Analytics {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_finishAllSessions_Landroidx_media3_exoplayer_analytics_AnalyticsListener_EventTime_;
+		IntPtr id_finishAllSessions_Landroidx_media3_exoplayer_analytics_AnalyticsListener_EventTime_;
 		public unsafe void FinishAllSessions (global::Androidx.Media3.Exoplayer.Analytics.IAnalyticsListener.EventTime? p0)
 		{
 			if (id_finishAllSessions_Landroidx_media3_exoplayer_analytics_AnalyticsListener_EventTime_ == IntPtr.Zero)
@@ -591,7 +591,7 @@ namespace Androidx.Media3.Exoplayer.Analytics {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getSessionForMediaPeriodId_Landroidx_media3_common_Timeline_Landroidx_media3_exoplayer_source_MediaSource_MediaPeriodId_;
+		IntPtr id_getSessionForMediaPeriodId_Landroidx_media3_common_Timeline_Landroidx_media3_exoplayer_source_MediaSource_MediaPeriodId_;
 		public unsafe string? GetSessionForMediaPeriodId (global::Androidx.Media3.Common.Timeline? p0, global::Androidx.Media3.Exoplayer.Source.IMediaSource.MediaPeriodId? p1)
 		{
 			if (id_getSessionForMediaPeriodId_Landroidx_media3_common_Timeline_Landroidx_media3_exoplayer_source_MediaSource_MediaPeriodId_ == IntPtr.Zero)
@@ -626,7 +626,7 @@ namespace Androidx.Media3.Exoplayer.Analytics {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_setListener_Landroidx_media3_exoplayer_analytics_PlaybackSessionManager_Listener_;
+		IntPtr id_setListener_Landroidx_media3_exoplayer_analytics_PlaybackSessionManager_Listener_;
 		public unsafe void SetListener (global::Androidx.Media3.Exoplayer.Analytics.IPlaybackSessionManager.IListener? p0)
 		{
 			if (id_setListener_Landroidx_media3_exoplayer_analytics_PlaybackSessionManager_Listener_ == IntPtr.Zero)
@@ -656,7 +656,7 @@ namespace Androidx.Media3.Exoplayer.Analytics {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_updateSessions_Landroidx_media3_exoplayer_analytics_AnalyticsListener_EventTime_;
+		IntPtr id_updateSessions_Landroidx_media3_exoplayer_analytics_AnalyticsListener_EventTime_;
 		public unsafe void UpdateSessions (global::Androidx.Media3.Exoplayer.Analytics.IAnalyticsListener.EventTime? p0)
 		{
 			if (id_updateSessions_Landroidx_media3_exoplayer_analytics_AnalyticsListener_EventTime_ == IntPtr.Zero)
@@ -683,7 +683,7 @@ namespace Androidx.Media3.Exoplayer.Analytics {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_updateSessionsWithDiscontinuity_Landroidx_media3_exoplayer_analytics_AnalyticsListener_EventTime_I;
+		IntPtr id_updateSessionsWithDiscontinuity_Landroidx_media3_exoplayer_analytics_AnalyticsListener_EventTime_I;
 		public unsafe void UpdateSessionsWithDiscontinuity (global::Androidx.Media3.Exoplayer.Analytics.IAnalyticsListener.EventTime? p0, int p1)
 		{
 			// The descriptor (EventTime, I) returning void puts p1 in the second slot as a 32-bit
@@ -715,7 +715,7 @@ namespace Androidx.Media3.Exoplayer.Analytics {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_updateSessionsWithTimelineChange_Landroidx_media3_exoplayer_analytics_AnalyticsListener_EventTime_;
+		IntPtr id_updateSessionsWithTimelineChange_Landroidx_media3_exoplayer_analytics_AnalyticsListener_EventTime_;
 		public unsafe void UpdateSessionsWithTimelineChange (global::Androidx.Media3.Exoplayer.Analytics.IAnalyticsListener.EventTime? p0)
 		{
 			if (id_updateSessionsWithTimelineChange_Landroidx_media3_exoplayer_analytics_AnalyticsListener_EventTime_ == IntPtr.Zero)
