@@ -185,12 +185,12 @@ namespace Androidx.Media3.Exoplayer.Source {
     }
 
     // Metadata.xml XPath method reference: path="/api/package[@name='androidx.media3.exoplayer.source']/class[@name='ConcatenatingMediaSource2']/method[@name='onChildSourceInfoRefreshed' and count(parameter)=3 and parameter[1][@type='java.lang.Object'] and parameter[2][@type='androidx.media3.exoplayer.source.MediaSource'] and parameter[3][@type='androidx.media3.common.Timeline']]"
-    [Register ("OnChildSourceInfoRefreshed", "(Ljava/lang/Object;Landroidx/media3/exoplayer/source/MediaSource;Landroidx/media3/common/Timeline;)V", "")]
+    [Register ("onChildSourceInfoRefreshed", "(Ljava/lang/Object;Landroidx/media3/exoplayer/source/MediaSource;Landroidx/media3/common/Timeline;)V", "")]
     protected override unsafe void OnChildSourceInfoRefreshed (global::Java.Lang.Object? mediaSourceHolder, global::Androidx.Media3.Exoplayer.Source.IMediaSource? mediaSource, global::Androidx.Media3.Common.Timeline? timeline)
     {
-      // The id keeps the capitalized Java method name from the Register attribute; if either one
+      // The id keeps the Java method name from the Register attribute; if either one
       // changes, the other has to change with it, or the method lookup will no longer match.
-      const string __id = "OnChildSourceInfoRefreshed.(Ljava/lang/Object;Landroidx/media3/exoplayer/source/MediaSource;Landroidx/media3/common/Timeline;)V";
+      const string __id = "onChildSourceInfoRefreshed.(Ljava/lang/Object;Landroidx/media3/exoplayer/source/MediaSource;Landroidx/media3/common/Timeline;)V";
       try {
         var __args = stackalloc JniArgumentValue [3];
         // The holder is passed as a plain java.lang.Object, so any wrapper is accepted here and
