@@ -164,6 +164,11 @@ namespace NorsaVo.Services
                     Title = Data[FirebasePushNotifications.TitleKey] as string;
                 }
             }
+
+            if (string.IsNullOrEmpty(Title) && Data.ContainsKey(FirebasePushNotifications.TitleKey))
+            {
+                Title = Data[FirebasePushNotifications.TitleKey] as string;
+            }
         }
     }
 
