@@ -98,7 +98,7 @@ namespace Xam.Droid.Media3.SimpleExoPlayer
         private const string STATE_PLAYER_PLAYING = "playerOnPlay";
         private const string STATE_PLAYING_URL = "playingUrl";
         private long mPlaybackPosition;
-        private bool mIsPlayerPlaying;
+        private bool mIsPlayerPlaying = true;
         private string mPlayingUrl = null;
 
         /// <summary>
@@ -232,7 +232,7 @@ namespace Xam.Droid.Media3.SimpleExoPlayer
             // ReleasePlayer clears items before releasing.
             mExoPlayer.AddMediaItem(mediaItem);
             mExoPlayer.Prepare();
-            mExoPlayer.PlayWhenReady = true;
+            mExoPlayer.PlayWhenReady = mIsPlayerPlaying;
 
             // Position 0 means start from the beginning, with no toast and no seek. Example:
             // 3725000 ms shows "01:02:05", and 65000 ms shows "01:05". Minutes are always printed
@@ -740,6 +740,7 @@ namespace Xam.Droid.Media3.SimpleExoPlayer
                     IsKeyMenuPressed = true;
                     // The handler clears IsKeyMenuPressed after KEY_MENU_PRESSED_TIME ms (2000),
                     // so a late digit seeks instead.
+                    mKeyMenuPressedHandler?.RemoveMessages(0);
                     mKeyMenuPressedHandler?.SendEmptyMessageDelayed(0, KEY_MENU_PRESSED_TIME);
                     return true;
                 }
