@@ -622,6 +622,7 @@ namespace Xam.Droid.Media3.SimpleExoPlayer
                             result = cursor.GetString(nameIndex);
                         }
                     }
+                    cursor?.Close();
                 }
                 // Reached for non-content URIs, when the provider has no display-name column, and
                 // when the cursor is empty.
@@ -836,7 +837,7 @@ namespace Xam.Droid.Media3.SimpleExoPlayer
                     }
                     gestureOrientation = Orientation.HORIZONTAL;
 
-                    long max = 0;
+                    long max = seekStart + seekChange;
                     // Seek speed scales with the per-event finger travel in dp divided by 4,
                     // clamped to 0.5..10. For example 20 dp moved gives 5, so one step seeks 5 *
                     // SEEK_STEP = 5000 ms.
@@ -872,15 +873,14 @@ namespace Xam.Droid.Media3.SimpleExoPlayer
                                 max = seekStart + seekChange;
                                 PlayerActivity.EmbeddedExoPlayer.ExoPlayer.SeekTo(max);
                             }
-                            else if (seekStart + seekChange + SEEK_STEP < seekMax)
+                            else if (seekStart + seekChange + SEEK_STEP * speedMultiplier < seekMax)
                             {
                                 seekChange += (long)(SEEK_STEP * speedMultiplier);
                                 max = seekStart + seekChange;
                                 PlayerActivity.EmbeddedExoPlayer.ExoPlayer.SeekTo(max);
                             }
                         }
-                        // If no seek happened this step, max stays 0, so the shown target position
-                        // reads 0 even though the player did not move.
+                        // If no seek happened this step, max keeps the current target position.
                         seekLastPosition = max;
 
                         var mediaText = AndroidUtils.formatMilisSign(seekChange);
@@ -996,10 +996,10 @@ namespace Xam.Droid.Media3.SimpleExoPlayer
             if (this.Resources.Configuration.Orientation == Android.Content.Res.Orientation.Landscape &&
                 displayRational.FloatValue() > videoRational.FloatValue())
             {
-                // Integer division runs first, so the ratio is truncated. For example 1080 / 9 *
-                // 16 = 1920, so a 2400 px wide display gives left = 240. The value is the video
+                // Multiplication runs first, so the ratio is not truncated. For example 1080 * 16
+                // / 9 = 1920, so a 2400 px wide display gives left = 240. The value is the video
                 // width at full display height despite its name.
-                var height = displayMetrics.HeightPixels / videoRational.Denominator * videoRational.Numerator;
+                var height = displayMetrics.HeightPixels * videoRational.Numerator / videoRational.Denominator;
                 left = (displayMetrics.WidthPixels - height) / 2;
             }
             // right is always 0 here, so only the left and start margins take the letterbox
@@ -1014,7 +1014,7 @@ namespace Xam.Droid.Media3.SimpleExoPlayer
                 // Only top and bottom insets are applied, so the controller clears the status and
                 // navigation bars while side insets are ignored.
                 view.SetPadding(0, windowInsets.SystemWindowInsetTop, 0, windowInsets.SystemWindowInsetBottom);
-                windowInsets.ConsumeSystemWindowInsets();
+                windowInsets = windowInsets.ConsumeSystemWindowInsets();
             }
             return windowInsets;
         }

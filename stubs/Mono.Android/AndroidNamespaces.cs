@@ -19,6 +19,7 @@ namespace Android.Database
 		bool MoveToFirst ();
 		int GetColumnIndex (string columnName);
 		string? GetString (int columnIndex);
+		void Close ();
 	}
 }
 
