@@ -590,6 +590,9 @@ namespace Xam.Droid.SimpleMediaPlayer {
         public void PauseListener_OnClick(View v) {
             DoPauseResume();
             Show();
+
+            mControllerViewHandler.RemoveMessages(HANDLER_UPDATE_PROGRESS);
+            mControllerViewHandler.SendEmptyMessage(HANDLER_UPDATE_PROGRESS);
         }
 
         public void ExitListener_OnClick(View v) {
@@ -833,6 +836,10 @@ namespace Xam.Droid.SimpleMediaPlayer {
 
             mIsDragging = true;
             mControllerViewHandler.RemoveMessages(HANDLER_UPDATE_PROGRESS);
+
+            if (mMediaPlayerControl != null) {
+                newPosition = mMediaPlayerControl.GetCurrentPosition();
+            }
         }
 
         private long newPosition;
@@ -887,17 +894,17 @@ namespace Xam.Droid.SimpleMediaPlayer {
 
             // Seeks after mIsDragging is cleared and SetSeekProgress ran, so SetSeekProgress shows
             // the pre-seek position until the next progress tick. newPosition holds the last value
-            // set by OnProgressChanged; a touch with no user change re-seeks to the previous
-            // value.
+            // set by OnProgressChanged, or the position at touch start when the bar was not
+            // moved.
             SeekToNewPosition(newPosition);
 
             mControllerViewHandler.SendEmptyMessage(HANDLER_UPDATE_PROGRESS);
         }
 
         private void SetGestureListener() {
-            if (mCanControlVolume) {
-                mAudioManager = (AudioManager)mContext.GetSystemService(Context.AudioService);
+            mAudioManager = (AudioManager)mContext.GetSystemService(Context.AudioService);
 
+            if (mCanControlVolume) {
                 mMinVolume = GetStreamMinVolume(Stream.Music);
                 mMaxVolume = mAudioManager.GetStreamMaxVolume(Stream.Music);
             }
@@ -1023,9 +1030,9 @@ namespace Xam.Droid.SimpleMediaPlayer {
                 }
             }
 
-            // mBoostVolume carries the overshoot from earlier boosted moves in this gesture, so
-            // the swipe continues above the stream maximum instead of restarting at it.
-            int index = (int)(percent * mMaxVolume) + mCurVolume + mBoostVolume;
+            // percent spans the whole gesture, so the index alone continues above the stream
+            // maximum; mBoostVolume only records the current overshoot.
+            int index = (int)(percent * mMaxVolume) + mCurVolume;
 
             if (index < mMinVolume) index = mMinVolume;
 
