@@ -27,7 +27,7 @@ public class SimpleMediaPlayerTests
     }
 
     /// <summary>A controller over a stand-in player of a file that plays for the given seconds.</summary>
-    static (View, Control) Build(int seconds)
+    static (View, Control) Build(int seconds, bool canControlVolume = true)
     {
         var activity = (MediaPlayerActivity)ActivityHost.Start(typeof(MediaPlayerActivity));
         var control = new Control();
@@ -39,7 +39,7 @@ public class SimpleMediaPlayerTests
         var surface = new SurfaceView(activity);
         anchor.AddView(surface);
         new VideoControllerBuilder(activity, null).With(activity).WithMediaControlListener(control)
-            .WithVideoTitle("test").WithVideoSurfaceView(surface).Build(anchor);
+            .WithVideoTitle("test").WithVideoSurfaceView(surface).CanControlVolume(canControlVolume).Build(anchor);
         return (anchor, control);
     }
 
@@ -68,6 +68,30 @@ public class SimpleMediaPlayerTests
         Assert.Equal(45000, control.GetCurrentPosition());
         Assert.Equal("00:45", view.FindViewById<TextView>(Resource.Id.bottom_time_current).Text);
         Assert.Equal("01:30", view.FindViewById<TextView>(Resource.Id.bottom_time).Text);
+    }
+
+    [Fact]
+    public void TouchingTheSeekBarWithoutMovingItKeepsThePosition()
+    {
+        var (view, control) = Build(90);
+        var bar = view.FindViewById<SeekBar>(Resource.Id.bottom_seekbar);
+        bar.Drag(500);
+        control.SeekTo(60000);
+
+        bar.Touch();
+
+        Assert.Equal(60000, control.GetCurrentPosition());
+    }
+
+    [Fact]
+    public void TheMuteButtonMutesAlsoWithoutVolumeControl()
+    {
+        var (view, _) = Build(90, canControlVolume: false);
+
+        view.FindViewById<ImageView>(Resource.Id.ic_mute).PerformClick();
+
+        var audio = (AudioManager)view.Context.GetSystemService(Android.Content.Context.AudioService);
+        Assert.True(audio.IsStreamMute(Android.Media.Stream.Music));
     }
 
     [Fact]

@@ -97,6 +97,13 @@ namespace Android.Widget
 			listener?.OnStopTrackingTouch (this);
 		}
 
+		/// <summary>A user's touch of the thumb that is lifted without moving it.</summary>
+		public void Touch ()
+		{
+			listener?.OnStartTrackingTouch (this);
+			listener?.OnStopTrackingTouch (this);
+		}
+
 		[Register ("android/widget/SeekBar$OnSeekBarChangeListener", "", "")]
 		public partial interface IOnSeekBarChangeListener : IJavaObject, IJavaPeerable
 		{
