@@ -11,41 +11,41 @@ namespace ClassExtensions
         {
             if (dictionary == null)
             {
-                return -1;
+                return NoIndex;
             }
             if (String.IsNullOrWhiteSpace(newValue))
             {
-                return -1;
+                return NoIndex;
             }
             if (!dictionary.ContainsKey(newValue))
             {
                 // The new number is the count before adding, so numbers run 0, 1, 2 as long as
-                // entries are only added; null or blank text gets -1 and is never stored.
+                // entries are only added; null or blank text gets NoIndex and is never stored.
                 dictionary.Add(newValue, dictionary.Count);
             }
             return dictionary.Where(e => e.Key == newValue).First().Value;
         }
         public static int IndexOf(this Dictionary<string, int> dictionary, string value)
         {
-            int result = -1;
+            int result = NoIndex;
             // A missing key yields a default pair whose Key is null, which is how "not found" is
             // told apart.
-            KeyValuePair<string, int> source = dictionary.Where(e => e.Key == value).FirstOrDefault();
-            if (source.Key != null)
+            KeyValuePair<string, int> entry = dictionary.Where(e => e.Key == value).FirstOrDefault();
+            if (entry.Key != null)
             {
-                result = source.Value;
+                result = entry.Value;
             }
             return result;
         }
-        public static string GetValue(this Dictionary<string, int> dictionary, int key)
+        public static string GetValue(this Dictionary<string, int> dictionary, int number)
         {
-            if (key == -1)
+            if (number == NoIndex)
             {
                 return null;
             } 
             // Scans values, so the first entry with that number wins; an unknown number returns
             // null.
-            return dictionary.Where(e => e.Value == key).FirstOrDefault().Key;
+            return dictionary.Where(e => e.Value == number).FirstOrDefault().Key;
         }
     }
 }

@@ -9,9 +9,8 @@ namespace ClassExtensions
             Uri uriResult;
             // Needs an absolute address with http or https; relative, null, ftp or mailto text
             // gives false.
-            bool result = Uri.TryCreate(source, UriKind.Absolute, out uriResult)
+            return Uri.TryCreate(source, UriKind.Absolute, out uriResult)
                 && (uriResult.Scheme == Uri.UriSchemeHttp || uriResult.Scheme == Uri.UriSchemeHttps);
-            return result;
         }
     }
 }
