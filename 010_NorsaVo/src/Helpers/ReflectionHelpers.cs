@@ -30,13 +30,11 @@ namespace NorsaVo.Helpers
         }
         public static MethodInfo GetMethod(object instance, string method, BindingFlags bindingFlags = BindingFlags.Default)
         {
-            var type = GetType(instance);
-            return GetMethod(type, method, bindingFlags);
+            return GetMethod(GetType(instance), method, bindingFlags);
         }
         public static MethodInfo GetStaticMethod(Assembly assembly, string type, string method, BindingFlags bindingFlags = BindingFlags.Default)
         {
-            var type1 = GetStaticType(assembly, type);
-            return GetMethod(type1, method, bindingFlags);
+            return GetMethod(GetStaticType(assembly, type), method, bindingFlags);
         }
 
         private static MethodInfo GetMethod(Type Type, string method, BindingFlags bindingFlags)
@@ -82,11 +80,11 @@ namespace NorsaVo.Helpers
 
         public static PropertyInfo GetStaticProperty(Assembly assembly, string type, string name)
         {
-            var type1 = GetStaticType(assembly, type);
-            if (null == type1)
+            var staticType = GetStaticType(assembly, type);
+            if (null == staticType)
                 return null;
 
-            return type1.GetProperty(name);
+            return staticType.GetProperty(name);
         }
 
         public static object GetPropertyValue(object instance, string name)
@@ -137,11 +135,11 @@ namespace NorsaVo.Helpers
 
         public static FieldInfo GetStaticField(Assembly assembly, string type, string name)
         {
-            var type1 = GetStaticType(assembly, type);
-            if (null == type1)
+            var staticType = GetStaticType(assembly, type);
+            if (null == staticType)
                 return null;
 
-            return type1.GetField(name);
+            return staticType.GetField(name);
         }
 
         /// <summary>

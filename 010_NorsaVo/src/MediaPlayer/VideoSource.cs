@@ -40,7 +40,7 @@ namespace NorsaVo.MediaPlayer
             string.IsNullOrWhiteSpace(value)
                 ? throw new InvalidOperationException("Cannot convert null or whitespace to Uri")
                 : !Uri.TryCreate(value, UriKind.Absolute, out var uri) || uri.Scheme == "file"
-                    ? (VideoSource)VideoSource.FromResource(value)
-                    : (VideoSource)VideoSource.FromUri(value);
+                    ? VideoSource.FromResource(value)
+                    : VideoSource.FromUri(value);
     }
 }

@@ -5,6 +5,6 @@ namespace NorsaVo.Services
     /// </summary>
     public interface IInAppReview
     {
-        void LaunchReview(InAppReviewResultCallback inAppUpdateResultCallback);
+        void LaunchReview(InAppReviewResultCallback inAppReviewResultCallback);
     }
 }

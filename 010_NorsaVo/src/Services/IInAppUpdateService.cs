@@ -6,7 +6,7 @@ namespace NorsaVo.Services
         /// Both callbacks are optional and default to null, so implementations must check them
         /// before invoking.
         /// </summary>
-        void InitiateUpdate(InAppUpdateStatusCallback inAppUpdateResult = null, bool isStartUpdateFlow = true, InAppUpdateResultCallback inAppUpdateResultCallback = null);
+        void InitiateUpdate(InAppUpdateStatusCallback inAppUpdateStatusCallback = null, bool isStartUpdateFlow = true, InAppUpdateResultCallback inAppUpdateResultCallback = null);
     }
 
     /// <summary>

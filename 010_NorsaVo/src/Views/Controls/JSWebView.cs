@@ -42,9 +42,9 @@ namespace NorsaVo.Views.Controls
                             return;
                         }
 
-                        string html2 = Device.RuntimePlatform == Device.Android ? JsonConvert.DeserializeObject<string>(html) : html;
+                        string pageHtml = Device.RuntimePlatform == Device.Android ? JsonConvert.DeserializeObject<string>(html) : html;
 
-                        NavigatedResult?.Invoke(html2);
+                        NavigatedResult?.Invoke(pageHtml);
                     }
                     catch (Exception ex)
                     {

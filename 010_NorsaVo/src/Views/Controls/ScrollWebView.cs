@@ -48,8 +48,7 @@ namespace NorsaVo.Views.Controls
         {
             if (ScrollToRequested != null)
             {
-                ScrollToEventArgs args = new ScrollToEventArgs(x, y);
-                ScrollToRequested.Invoke(this, args);
+                ScrollToRequested.Invoke(this, new ScrollToEventArgs(x, y));
             }
         }
     }
