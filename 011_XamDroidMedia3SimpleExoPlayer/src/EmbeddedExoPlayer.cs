@@ -382,8 +382,8 @@ namespace Xam.Droid.Media3.SimpleExoPlayer
 			var avgBitrate = videoFormat == null ? 0 : videoFormat.AverageBitrate;
 			var framerate = videoFormat == null ? 0 : videoFormat.FrameRate;
 
-			var mimeType = VideoDefaultTrackNameProvider.FormatNameFromMime(sampleMimeType);
-			var codecName = mimeType ?? (label == null ? sampleMimeType : (label + " (" + sampleMimeType + ")"));
+			var formatName = VideoDefaultTrackNameProvider.FormatNameFromMime(sampleMimeType);
+			var codecName = formatName ?? (label == null ? sampleMimeType : (label + " (" + sampleMimeType + ")"));
 
 			// Average bitrate is preferred over peak; if neither is known, the bitrate part is
 			// left out.
@@ -396,9 +396,9 @@ namespace Xam.Droid.Media3.SimpleExoPlayer
 			// omits it.
 			var formattedFrameRate = framerate != Format.NoValue ? ", @" + (System.Math.Round((double)framerate)) : null;
             
-			var reselolution = (width > 0 && height > 0) ? ", " + width + "x" + height : null;
+			var resolution = (width > 0 && height > 0) ? ", " + width + "x" + height : null;
 
-			var codecInfo = mContext.GetString(Resource.String.video_codec) + " " + codecName + reselolution + formattedFrameRate + formattedBitRate;
+			var codecInfo = mContext.GetString(Resource.String.video_codec) + " " + codecName + resolution + formattedFrameRate + formattedBitRate;
 
             mPlayerView.SetVideoCodecText(codecInfo);
         }
@@ -413,11 +413,11 @@ namespace Xam.Droid.Media3.SimpleExoPlayer
 			var bitrate = audioFormat == null ? 0 : audioFormat.Bitrate;
 			var avgBitrate = audioFormat == null ? 0 : audioFormat.AverageBitrate;
 
-			var mimeType = AudioDefaultTrackNameProvider.FormatNameFromMime(sampleMimeType);
+			var formatName = AudioDefaultTrackNameProvider.FormatNameFromMime(sampleMimeType);
 			string codecName = null;
-			if (mimeType != null)
+			if (formatName != null)
 			{
-				codecName = mimeType;
+				codecName = formatName;
 				if (label != null)
 				{
 					codecName += ", " + label;
@@ -457,11 +457,11 @@ namespace Xam.Droid.Media3.SimpleExoPlayer
 			var sampleMimeType = textFormat?.SampleMimeType;
 			var language = textFormat?.Language;
 
-			var mimeType = AudioDefaultTrackNameProvider.FormatNameFromMime(sampleMimeType);
+			var formatName = AudioDefaultTrackNameProvider.FormatNameFromMime(sampleMimeType);
 			string codecName = null;
-			if (mimeType != null)
+			if (formatName != null)
 			{
-				codecName = mimeType;
+				codecName = formatName;
                 if(label != null)
 				{
 					codecName += ", " + label;
@@ -577,7 +577,7 @@ namespace Xam.Droid.Media3.SimpleExoPlayer
             {
                 var pos = mExoPlayer.CurrentPosition;
                 var percent = (int)System.Math.Round((double)pos * 100d / duration);
-                mPlayerView.SetDurationText(percent.ToString() + "%");
+                mPlayerView.SetPositionPercentText(percent.ToString() + "%");
             }
         }
 
@@ -598,16 +598,15 @@ namespace Xam.Droid.Media3.SimpleExoPlayer
         /// Returns null for undefined or placeholder codes, and for any exception from Locale, so
         /// callers drop the language part. Names are given in Russian.
         /// </summary>
-        public static string GetDisplayLanguage(string isoCountry)
+        public static string GetDisplayLanguage(string languageCode)
         {
             try
             {
-                if (isoCountry == "und" || isoCountry == "???" || isoCountry == "```")
+                if (languageCode == "und" || languageCode == "???" || languageCode == "```")
                     return null;
-                var currentLocale = new Java.Util.Locale("RU", "ru");
-                var targetLocale = new Java.Util.Locale(isoCountry);
-                var displayLanguage = targetLocale?.GetDisplayLanguage(currentLocale);
-                return displayLanguage;
+                var russianLocale = new Java.Util.Locale("RU", "ru");
+                var targetLocale = new Java.Util.Locale(languageCode);
+                return targetLocale?.GetDisplayLanguage(russianLocale);
             }
             catch
             {

@@ -75,7 +75,7 @@ namespace Xam.Droid.Media3.SimpleExoPlayer
         private Android.App.Dialog mTrackDialog;
         private PlayerControlView mExoControllerView;
         private RelativeLayout mMediaControllerView;
-        private TextView mVideoCodecText, mAudioCodecText, mTimeText, mTitleView, mSpuText, mDurationView;
+        private TextView mVideoCodecText, mAudioCodecText, mTimeText, mTitleView, mSpuText, mPositionPercentView;
         private TextView exoErrorMessage;
         internal Action textClearRunnable;
         private string apiTitle;
@@ -87,8 +87,7 @@ namespace Xam.Droid.Media3.SimpleExoPlayer
         {
             get
             {
-                var result = Xamarin.Essentials.Preferences.Get(IsSaveScreenBrightnessKey, false);
-                return result;
+                return Xamarin.Essentials.Preferences.Get(IsSaveScreenBrightnessKey, false);
             }
             set
             {
@@ -100,8 +99,7 @@ namespace Xam.Droid.Media3.SimpleExoPlayer
         {
             get
             {
-                var result = Xamarin.Essentials.Preferences.Get(IsAutoAspectRatioKey, true);
-                return result;
+                return Xamarin.Essentials.Preferences.Get(IsAutoAspectRatioKey, true);
             }
             set
             {
@@ -113,8 +111,7 @@ namespace Xam.Droid.Media3.SimpleExoPlayer
         {
             get
             {
-                var result = Xamarin.Essentials.Preferences.Get(IsSaveAspectRatioKey, false);
-                return result;
+                return Xamarin.Essentials.Preferences.Get(IsSaveAspectRatioKey, false);
             }
             set
             {
@@ -126,8 +123,7 @@ namespace Xam.Droid.Media3.SimpleExoPlayer
         {
             get
             {
-                var result = Xamarin.Essentials.Preferences.Get(IsAllowAudioBoostKey, false);
-                return result;
+                return Xamarin.Essentials.Preferences.Get(IsAllowAudioBoostKey, false);
             }
             set
             {
@@ -139,8 +135,7 @@ namespace Xam.Droid.Media3.SimpleExoPlayer
         {
             get
             {
-                var result = Xamarin.Essentials.Preferences.Get(ScreenBrightnessLevelKey, NoValue);
-                return result;
+                return Xamarin.Essentials.Preferences.Get(ScreenBrightnessLevelKey, NoValue);
             }
             set
             {
@@ -152,8 +147,7 @@ namespace Xam.Droid.Media3.SimpleExoPlayer
         {
             get
             {
-                var result = Xamarin.Essentials.Preferences.Get(AspectRatioKey, NoValue);
-                return result;
+                return Xamarin.Essentials.Preferences.Get(AspectRatioKey, NoValue);
             }
             set
             {
@@ -339,9 +333,9 @@ namespace Xam.Droid.Media3.SimpleExoPlayer
                 });
             }
 
-            mDurationView = mMediaControllerView?.FindViewById<TextView>(Resource.Id.perc_text);
-            ((LinearLayout)mDurationView.Parent).RemoveView(mDurationView);
-            linear_layout.AddView(mDurationView);
+            mPositionPercentView = mMediaControllerView?.FindViewById<TextView>(Resource.Id.perc_text);
+            ((LinearLayout)mPositionPercentView.Parent).RemoveView(mPositionPercentView);
+            linear_layout.AddView(mPositionPercentView);
             linear_layout.AddView(exo_subtitle_btn);
             linear_layout.AddView(mButtonAspectRatio);
             linear_layout.AddView(exo_settings_btn);
@@ -353,7 +347,7 @@ namespace Xam.Droid.Media3.SimpleExoPlayer
                 var orientation = Resources.Configuration.Orientation;
                 if (orientation == Android.Content.Res.Orientation.Landscape)
                 {
-                    ResizeMode = (int)AspectRatioFrameLayout.ResizeModeZoom;
+                    ResizeMode = AspectRatioFrameLayout.ResizeModeZoom;
                     UpdateButtonAspectRatioIcon();
                 }
             }
@@ -434,7 +428,7 @@ namespace Xam.Droid.Media3.SimpleExoPlayer
         {
             var builder = new TrackSelectionDialogBuilder(PlayerActivity,
                 PlayerActivity.GetString(Resource.String.button_quality),
-                (IPlayer)PlayerActivity.EmbeddedExoPlayer.ExoPlayer, Androidx.Media3.Common.C.TrackTypeVideo);
+                PlayerActivity.EmbeddedExoPlayer.ExoPlayer, Androidx.Media3.Common.C.TrackTypeVideo);
 
             mTrackDialog = builder.Build();
         }
@@ -505,11 +499,11 @@ namespace Xam.Droid.Media3.SimpleExoPlayer
             }
         }
 
-        internal void SetDurationText(string text)
+        internal void SetPositionPercentText(string text)
         {
-            if (mDurationView != null)
+            if (mPositionPercentView != null)
             {
-                mDurationView.Text = text;
+                mPositionPercentView.Text = text;
             }
         }
 
@@ -559,32 +553,32 @@ namespace Xam.Droid.Media3.SimpleExoPlayer
 
             if (orientation == Android.Content.Res.Orientation.Landscape)
             {
-                ResizeMode = (int)AspectRatioFrameLayout.ResizeModeZoom;
+                ResizeMode = AspectRatioFrameLayout.ResizeModeZoom;
                 UpdateButtonAspectRatioIcon();
             }
             else
             {
-                ResizeMode = (int)AspectRatioFrameLayout.ResizeModeFit;
+                ResizeMode = AspectRatioFrameLayout.ResizeModeFit;
                 UpdateButtonAspectRatioIcon();
             }
         }
 
         internal void ChangeAspectRatio()
         {
-            if (ResizeMode == (int)AspectRatioFrameLayout.ResizeModeFit)
+            if (ResizeMode == AspectRatioFrameLayout.ResizeModeFit)
             {
-                ResizeMode = (int)AspectRatioFrameLayout.ResizeModeZoom;
+                ResizeMode = AspectRatioFrameLayout.ResizeModeZoom;
             }
             else
             {
-                ResizeMode = (int)AspectRatioFrameLayout.ResizeModeFit;
+                ResizeMode = AspectRatioFrameLayout.ResizeModeFit;
             }
             UpdateButtonAspectRatioIcon();
         }
 
         internal void UpdateButtonAspectRatioIcon()
         {
-            if (ResizeMode == (int)AspectRatioFrameLayout.ResizeModeZoom)
+            if (ResizeMode == AspectRatioFrameLayout.ResizeModeZoom)
             {
                 mButtonAspectRatio.SetImageResource(Resource.Drawable.ic_fit_screen_24dp);
             }
@@ -837,7 +831,7 @@ namespace Xam.Droid.Media3.SimpleExoPlayer
                     }
                     gestureOrientation = Orientation.HORIZONTAL;
 
-                    long max = seekStart + seekChange;
+                    long seekTarget = seekStart + seekChange;
                     // Seek speed scales with the per-event finger travel in dp divided by 4,
                     // clamped to 0.5..10. For example 20 dp moved gives 5, so one step seeks 5 *
                     // SEEK_STEP = 5000 ms.
@@ -858,8 +852,8 @@ namespace Xam.Droid.Media3.SimpleExoPlayer
                                 PlayerActivity.EmbeddedExoPlayer.ExoPlayer.SeekParameters = SeekParameters.PreviousSync;
 
                                 seekChange -= (long)(SEEK_STEP * speedMultiplier);
-                                max = seekStart + seekChange;
-                                PlayerActivity.EmbeddedExoPlayer.ExoPlayer.SeekTo(max);
+                                seekTarget = seekStart + seekChange;
+                                PlayerActivity.EmbeddedExoPlayer.ExoPlayer.SeekTo(seekTarget);
                             }
                         }
                         else
@@ -870,23 +864,23 @@ namespace Xam.Droid.Media3.SimpleExoPlayer
                             if (seekMax == C.TimeUnset)
                             {
                                 seekChange += (long)(SEEK_STEP * speedMultiplier);
-                                max = seekStart + seekChange;
-                                PlayerActivity.EmbeddedExoPlayer.ExoPlayer.SeekTo(max);
+                                seekTarget = seekStart + seekChange;
+                                PlayerActivity.EmbeddedExoPlayer.ExoPlayer.SeekTo(seekTarget);
                             }
                             else if (seekStart + seekChange + SEEK_STEP * speedMultiplier < seekMax)
                             {
                                 seekChange += (long)(SEEK_STEP * speedMultiplier);
-                                max = seekStart + seekChange;
-                                PlayerActivity.EmbeddedExoPlayer.ExoPlayer.SeekTo(max);
+                                seekTarget = seekStart + seekChange;
+                                PlayerActivity.EmbeddedExoPlayer.ExoPlayer.SeekTo(seekTarget);
                             }
                         }
-                        // If no seek happened this step, max keeps the current target position.
-                        seekLastPosition = max;
+                        // If no seek happened this step, seekTarget keeps the current target position.
+                        seekLastPosition = seekTarget;
 
                         var mediaText = AndroidUtils.formatMilisSign(seekChange);
                         if (!IsControllerFullyVisible)
                         {
-                            mediaText = mediaText + " / " + AndroidUtils.formatMilis(max);
+                            mediaText = mediaText + " / " + AndroidUtils.formatMilis(seekTarget);
                         }
                         SetCustomErrorMessage(mediaText);
 
@@ -998,9 +992,9 @@ namespace Xam.Droid.Media3.SimpleExoPlayer
             {
                 // Multiplication runs first, so the ratio is not truncated. For example 1080 * 16
                 // / 9 = 1920, so a 2400 px wide display gives left = 240. The value is the video
-                // width at full display height despite its name.
-                var height = displayMetrics.HeightPixels * videoRational.Numerator / videoRational.Denominator;
-                left = (displayMetrics.WidthPixels - height) / 2;
+                // width at full display height.
+                var scaledVideoWidth = displayMetrics.HeightPixels * videoRational.Numerator / videoRational.Denominator;
+                left = (displayMetrics.WidthPixels - scaledVideoWidth) / 2;
             }
             // right is always 0 here, so only the left and start margins take the letterbox
             // offset.

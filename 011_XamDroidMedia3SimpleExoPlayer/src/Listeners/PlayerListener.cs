@@ -241,7 +241,7 @@ namespace Xam.Droid.Media3.SimpleExoPlayer.Listeners
         public void OnVideoSizeChanged(VideoSize videoSize)
         {
             Format format = null;
-            var numGroups = 0;
+            var videoTrackCount = 0;
             var groups = PlayerActivity.EmbeddedExoPlayer.ExoPlayer.CurrentTrackGroups;
             for (var i = 0; i < groups.Length; i++)
             {
@@ -250,8 +250,8 @@ namespace Xam.Droid.Media3.SimpleExoPlayer.Listeners
                 {
                     // Keeps the track count of the last video group it scanned. The quality button
                     // appears only when that group offers more than one track.
-                    numGroups = group.Length;
-                    for (var j = 0; j < numGroups; j++)
+                    videoTrackCount = group.Length;
+                    for (var j = 0; j < videoTrackCount; j++)
                     {
                         var f = group.GetFormat(j);
                         if (f != null && f.Width == videoSize.Width &&
@@ -265,7 +265,7 @@ namespace Xam.Droid.Media3.SimpleExoPlayer.Listeners
                         break;
                 }
             }
-            PlayerActivity.EmbeddedExoPlayer.PlayerView.SetQualityButtonVisibility(numGroups > 1);
+            PlayerActivity.EmbeddedExoPlayer.PlayerView.SetQualityButtonVisibility(videoTrackCount > 1);
             if (format != null)
             {
                 PlayerActivity.EmbeddedExoPlayer.SetVideoCodecInfo(format);
