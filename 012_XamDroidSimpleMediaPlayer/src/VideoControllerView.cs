@@ -951,7 +951,7 @@ namespace Xam.Droid.SimpleMediaPlayer {
                 if (mCanControlVolume) {
                     mCenterImage.SetImageResource(Resource.Drawable.video_volume_bg);
 
-                    UpdateVolume2(percent);
+                    UpdateVolumeWithBoost(percent);
                 }
             }
         }
@@ -1009,9 +1009,9 @@ namespace Xam.Droid.SimpleMediaPlayer {
 
             mAudioManager.SetStreamVolume(Stream.Music, index, 0);
 
-            int t = (index * 100) / mMaxVolume;
-            mCenterProgress.Progress = t;
-            mCenterProgressText.Text = t + "%";
+            int percentValue = (index * 100) / mMaxVolume;
+            mCenterProgress.Progress = percentValue;
+            mCenterProgressText.Text = percentValue + "%";
         }
 
 
@@ -1019,7 +1019,7 @@ namespace Xam.Droid.SimpleMediaPlayer {
         private int mBoostVolume;
         private bool mIsSetBoostProgress = false;
 
-        private void UpdateVolume2(float percent) {
+        private void UpdateVolumeWithBoost(float percent) {
             mCenterLayout.Visibility = ViewStates.Visible;
 
             if (mCurVolume == -1) {
@@ -1061,14 +1061,14 @@ namespace Xam.Droid.SimpleMediaPlayer {
 
                 // Boost percent relative to the stream maximum, capped at cBoostMax. Example: max
                 // 15, index 20 gives 133%.
-                int t = (index * 100) / mMaxVolume;
-                if (t > cBoostMax)
-                    t = cBoostMax;
+                int boostPercent = (index * 100) / mMaxVolume;
+                if (boostPercent > cBoostMax)
+                    boostPercent = cBoostMax;
 
-                mCenterProgressText.Text = t + "%";
+                mCenterProgressText.Text = boostPercent + "%";
 
                 // Target gain is the percent times ten, so the cap of 150% gives 1500.
-                int power = t * 10;
+                int power = boostPercent * 10;
 
                 mediaPlayerActivity.LoudnessEnhancer?.SetTargetGain(power);
 
@@ -1158,9 +1158,9 @@ namespace Xam.Droid.SimpleMediaPlayer {
 
             mContext.Window.Attributes = wmlp;
 
-            int t = (int)(wmlp.ScreenBrightness * 100);
-            mCenterProgress.Progress = t;
-            mCenterProgressText.Text = t + "%";
+            int percentValue = (int)(wmlp.ScreenBrightness * 100);
+            mCenterProgress.Progress = percentValue;
+            mCenterProgressText.Text = percentValue + "%";
 
             if (IsSaveScreenBrightness) {
                 // Stored under a literal key, not one of the Is*Key constants below.

@@ -60,12 +60,12 @@ namespace Xam.Droid.SimpleMediaPlayer.Listeners.VideoControllerGesture
                 if (e1.GetX() < (double)(anchorView.Width * 4) / (double)10)
                 {
                     // left
-                    listener.OnVerticalScroll((float)diffY / (float)anchorView.Height, SWIPE_LEFT);
+                    listener.OnVerticalScroll(diffY / (float)anchorView.Height, SWIPE_LEFT);
                 }
                 else if (e1.GetX() > (double)(anchorView.Width * 6) / 10)
                 {
                     // right
-                    listener.OnVerticalScroll((float)diffY / (float)anchorView.Height, SWIPE_RIGHT);
+                    listener.OnVerticalScroll(diffY / (float)anchorView.Height, SWIPE_RIGHT);
                 }
             }
             // Always consumes the scroll, even below the threshold.
