@@ -270,8 +270,7 @@ public partial class JavaList : Java.Lang.Object, IList
 			return null;
 		if (JniStub.GetValue (handle) is JavaList l)
 			return l;
-		var r = new JavaList (handle, transfer);
-		return r;
+		return new JavaList (handle, transfer);
 	}
 
 	public static IntPtr ToLocalJniHandle (IList? value)
