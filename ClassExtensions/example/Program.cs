@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using ClassExtensions;
 
-// Example of the 001_ClassExtensions library: numbers a few strings and checks a few URLs.
+// Example of the ClassExtensions library: numbers a few strings and checks a few URLs.
 var numbers = new Dictionary<string, int>();
 foreach (var text in new[] { "news", "sport", "movies", "sport" })
 {
