@@ -1016,7 +1016,6 @@ namespace Xam.Droid.SimpleMediaPlayer {
 
 
         private const int cBoostMax = 150;
-        private int mBoostVolume;
         private bool mIsSetBoostProgress = false;
 
         private void UpdateVolumeWithBoost(float percent) {
@@ -1031,7 +1030,7 @@ namespace Xam.Droid.SimpleMediaPlayer {
             }
 
             // percent spans the whole gesture, so the index alone continues above the stream
-            // maximum; mBoostVolume only records the current overshoot.
+            // maximum.
             int index = (int)(percent * mMaxVolume) + mCurVolume;
 
             if (index < mMinVolume) index = mMinVolume;
@@ -1044,8 +1043,6 @@ namespace Xam.Droid.SimpleMediaPlayer {
             if (IsAllowAudioBoost && index > maxIndex) {
                 MediaPlayerActivity mediaPlayerActivity = mContext as MediaPlayerActivity;
                 LoudnessEnhancer loudnessEnhancer = mediaPlayerActivity?.LoudnessEnhancer;
-
-                mBoostVolume = index - maxIndex;
 
                 if (!mIsSetBoostProgress) {
                     mIsSetBoostProgress = true;
@@ -1079,16 +1076,13 @@ namespace Xam.Droid.SimpleMediaPlayer {
                 index = mMaxVolume;
             }
 
-            // Returning to the normal range disables the enhancer, clears the carried overshoot
-            // and restores white text once.
+            // Returning to the normal range disables the enhancer and restores white text once.
             if (mIsSetBoostProgress) {
                 MediaPlayerActivity mediaPlayerActivity = mContext as MediaPlayerActivity;
 
                 if (mediaPlayerActivity?.LoudnessEnhancer != null) {
                     mediaPlayerActivity.LoudnessEnhancer.SetEnabled(false);
                 }
-
-                mBoostVolume = 0;
 
                 mIsSetBoostProgress = false;
 
